@@ -15,7 +15,6 @@ using WelvoDex.Funcs;
 using WelvoDex.PlagesHoraires;
 using WelvoDex.Const_String;
 using WelvoDex.Custom_Control;
-using WelvoDex.Funcs.redim_arriere_plan;
 
 namespace  WelvoDex
 {

@@ -6,7 +6,6 @@ using System.Net.Sockets;
 using System.Windows.Forms;
 
 using System.Threading;
-using WelvoDex.Front;
 using WelvoDex.PlagesHoraires;
 using WelvoDex.Reseau;
 
