@@ -1,0 +1,40 @@
+using System.IO;
+using WelvoDex.PlagesHoraires;
+using Xunit;
+
+// Les tableaux et chemins du programme sont statiques : les tests passent l'un après l'autre.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WelvoDex.Tests
+{
+    static class Outils
+    {
+        /// <summary>
+        /// Place les quatre fichiers xml dans un dossier neuf et remet les tableaux à zéro.
+        /// </summary>
+        public static string Nouveau_Dossier()
+        {
+            string dossier = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dossier);
+            Program.xml_Param_Carte = Path.Combine(dossier, "param_carte.xml");
+            Program.xml_Param_Zones = Path.Combine(dossier, "param_zones.xml");
+            Program.xml_Param_ModeAuto = Path.Combine(dossier, "param_modeauto.xml");
+            Program.xml_Param_Ports = Path.Combine(dossier, "param_ports.xml");
+            Init_Tableaux();
+            return dossier;
+        }
+
+        /// <summary>
+        /// Les tableaux initialisés comme au démarrage, avant la lecture des fichiers.
+        /// </summary>
+        public static void Init_Tableaux()
+        {
+            Plages.Maj_Tableau_Mode_Auto_Capteurs();
+            Plages.Maj_Tableau_ModeAuto_Capteurs();
+            Plages.Maj_Tableau_Btn_Plages();
+            Plages.Maj_Tableau_Plages();
+            Plages.Maj_Tableau_Etat_Zones();
+            Plages.Maj_Tableau_Zones_Mode_Auto();
+        }
+    }
+}
