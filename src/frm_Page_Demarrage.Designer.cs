@@ -125,8 +125,8 @@ namespace WelvoDex
             this.pic_Boitier.Image = global::WelvoDex.Properties.Resources.picto_boitier;
             this.pic_Boitier.Location = new System.Drawing.Point(20, 20);
             this.pic_Boitier.Name = "pic_Boitier";
-            this.pic_Boitier.Size = new System.Drawing.Size(120, 120);
-            this.pic_Boitier.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pic_Boitier.Size = new System.Drawing.Size(64, 64);
+            this.pic_Boitier.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pic_Boitier.TabIndex = 0;
             this.pic_Boitier.TabStop = false;
             // 
@@ -134,7 +134,7 @@ namespace WelvoDex
             // 
             this.lbl_Bienvenue.Font = new System.Drawing.Font("Avenir 85 Heavy", 13F, System.Drawing.FontStyle.Bold);
             this.lbl_Bienvenue.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-            this.lbl_Bienvenue.Location = new System.Drawing.Point(160, 20);
+            this.lbl_Bienvenue.Location = new System.Drawing.Point(110, 20);
             this.lbl_Bienvenue.Name = "lbl_Bienvenue";
             this.lbl_Bienvenue.Size = new System.Drawing.Size(500, 25);
             this.lbl_Bienvenue.TabIndex = 1;
@@ -144,7 +144,7 @@ namespace WelvoDex
             // 
             this.lbl_Texte_Bienvenue.Font = new System.Drawing.Font("Avenir LT Std 55 Roman", 10F);
             this.lbl_Texte_Bienvenue.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(119)))), ((int)(((byte)(119)))), ((int)(((byte)(119)))));
-            this.lbl_Texte_Bienvenue.Location = new System.Drawing.Point(160, 55);
+            this.lbl_Texte_Bienvenue.Location = new System.Drawing.Point(110, 55);
             this.lbl_Texte_Bienvenue.Name = "lbl_Texte_Bienvenue";
             this.lbl_Texte_Bienvenue.Size = new System.Drawing.Size(500, 80);
             this.lbl_Texte_Bienvenue.TabIndex = 2;
@@ -160,7 +160,7 @@ namespace WelvoDex
             this.btn_Rechercher.ForeColor = System.Drawing.Color.White;
             this.btn_Rechercher.Inactive1 = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(182)))), ((int)(((byte)(63)))));
             this.btn_Rechercher.Inactive2 = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(182)))), ((int)(((byte)(63)))));
-            this.btn_Rechercher.Location = new System.Drawing.Point(160, 145);
+            this.btn_Rechercher.Location = new System.Drawing.Point(110, 145);
             this.btn_Rechercher.Name = "btn_Rechercher";
             this.btn_Rechercher.Radius = 10;
             this.btn_Rechercher.Size = new System.Drawing.Size(220, 30);
@@ -176,7 +176,7 @@ namespace WelvoDex
             // 
             this.lbl_Infos_Carte.Font = new System.Drawing.Font("Avenir 85 Heavy", 10F, System.Drawing.FontStyle.Bold);
             this.lbl_Infos_Carte.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-            this.lbl_Infos_Carte.Location = new System.Drawing.Point(160, 195);
+            this.lbl_Infos_Carte.Location = new System.Drawing.Point(110, 195);
             this.lbl_Infos_Carte.Name = "lbl_Infos_Carte";
             this.lbl_Infos_Carte.Size = new System.Drawing.Size(500, 70);
             this.lbl_Infos_Carte.TabIndex = 4;
@@ -191,7 +191,7 @@ namespace WelvoDex
             this.btn_Lancer_Tuto.ForeColor = System.Drawing.Color.White;
             this.btn_Lancer_Tuto.Inactive1 = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(182)))), ((int)(((byte)(63)))));
             this.btn_Lancer_Tuto.Inactive2 = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(182)))), ((int)(((byte)(63)))));
-            this.btn_Lancer_Tuto.Location = new System.Drawing.Point(160, 285);
+            this.btn_Lancer_Tuto.Location = new System.Drawing.Point(110, 285);
             this.btn_Lancer_Tuto.Name = "btn_Lancer_Tuto";
             this.btn_Lancer_Tuto.Radius = 10;
             this.btn_Lancer_Tuto.Size = new System.Drawing.Size(220, 30);
@@ -214,7 +214,7 @@ namespace WelvoDex
             this.btn_Acceder_Programme.ForeColor = System.Drawing.Color.White;
             this.btn_Acceder_Programme.Inactive1 = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(113)))), ((int)(((byte)(114)))));
             this.btn_Acceder_Programme.Inactive2 = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(113)))), ((int)(((byte)(114)))));
-            this.btn_Acceder_Programme.Location = new System.Drawing.Point(400, 285);
+            this.btn_Acceder_Programme.Location = new System.Drawing.Point(350, 285);
             this.btn_Acceder_Programme.Name = "btn_Acceder_Programme";
             this.btn_Acceder_Programme.Radius = 10;
             this.btn_Acceder_Programme.Size = new System.Drawing.Size(220, 30);
@@ -243,11 +243,11 @@ namespace WelvoDex
             // pic_Tutoriel
             // 
             this.pic_Tutoriel.BackColor = System.Drawing.Color.Transparent;
-            this.pic_Tutoriel.Image = global::WelvoDex.Properties.Resources.bouton_tutoriel;
-            this.pic_Tutoriel.Location = new System.Drawing.Point(20, 20);
+            this.pic_Tutoriel.Image = global::WelvoDex.Properties.Resources.picto_tutoriel;
+            this.pic_Tutoriel.Location = new System.Drawing.Point(39, 20);
             this.pic_Tutoriel.Name = "pic_Tutoriel";
-            this.pic_Tutoriel.Size = new System.Drawing.Size(120, 120);
-            this.pic_Tutoriel.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pic_Tutoriel.Size = new System.Drawing.Size(25, 26);
+            this.pic_Tutoriel.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.pic_Tutoriel.TabIndex = 0;
             this.pic_Tutoriel.TabStop = false;
             // 
@@ -255,7 +255,7 @@ namespace WelvoDex
             // 
             this.lbl_Fin_Tuto.Font = new System.Drawing.Font("Avenir 85 Heavy", 13F, System.Drawing.FontStyle.Bold);
             this.lbl_Fin_Tuto.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
-            this.lbl_Fin_Tuto.Location = new System.Drawing.Point(160, 20);
+            this.lbl_Fin_Tuto.Location = new System.Drawing.Point(110, 20);
             this.lbl_Fin_Tuto.Name = "lbl_Fin_Tuto";
             this.lbl_Fin_Tuto.Size = new System.Drawing.Size(500, 25);
             this.lbl_Fin_Tuto.TabIndex = 1;
@@ -265,7 +265,7 @@ namespace WelvoDex
             // 
             this.lbl_Texte_Fin_Tuto.Font = new System.Drawing.Font("Avenir LT Std 55 Roman", 10F);
             this.lbl_Texte_Fin_Tuto.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(119)))), ((int)(((byte)(119)))), ((int)(((byte)(119)))));
-            this.lbl_Texte_Fin_Tuto.Location = new System.Drawing.Point(160, 55);
+            this.lbl_Texte_Fin_Tuto.Location = new System.Drawing.Point(110, 55);
             this.lbl_Texte_Fin_Tuto.Name = "lbl_Texte_Fin_Tuto";
             this.lbl_Texte_Fin_Tuto.Size = new System.Drawing.Size(500, 80);
             this.lbl_Texte_Fin_Tuto.TabIndex = 2;
@@ -281,7 +281,7 @@ namespace WelvoDex
             this.btn_Terminer.ForeColor = System.Drawing.Color.White;
             this.btn_Terminer.Inactive1 = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(182)))), ((int)(((byte)(63)))));
             this.btn_Terminer.Inactive2 = System.Drawing.Color.FromArgb(((int)(((byte)(130)))), ((int)(((byte)(182)))), ((int)(((byte)(63)))));
-            this.btn_Terminer.Location = new System.Drawing.Point(160, 145);
+            this.btn_Terminer.Location = new System.Drawing.Point(110, 145);
             this.btn_Terminer.Name = "btn_Terminer";
             this.btn_Terminer.Radius = 10;
             this.btn_Terminer.Size = new System.Drawing.Size(220, 30);
