@@ -91,7 +91,6 @@ namespace WelvoDex
             this.btn_Retour = new WelvoDex.AltoButton();
             this.btn_Sauvegarder = new WelvoDex.AltoButton();
             this.btn_ToutTransferer = new WelvoDex.AltoButton();
-            this.lbl_Transfert = new System.Windows.Forms.Label();
             this.timer_Redessiner = new System.Windows.Forms.Timer(this.components);
             this.pan_ContactSec.SuspendLayout();
             this.pan_ModeAutoCapteurs.SuspendLayout();
@@ -1560,17 +1559,6 @@ namespace WelvoDex
             this.btn_ToutTransferer.Transparency = false;
             this.btn_ToutTransferer.Click += new System.EventHandler(this.btn_ToutTransferer_Click);
             // 
-            // lbl_Transfert
-            // 
-            this.lbl_Transfert.BackColor = System.Drawing.Color.FromArgb(119, 119, 119);
-            this.lbl_Transfert.Font = new System.Drawing.Font("Avenir 85 Heavy", 11F, System.Drawing.FontStyle.Bold);
-            this.lbl_Transfert.ForeColor = System.Drawing.Color.White;
-            this.lbl_Transfert.Location = new System.Drawing.Point(179, 250);
-            this.lbl_Transfert.Name = "lbl_Transfert";
-            this.lbl_Transfert.Size = new System.Drawing.Size(400, 120);
-            this.lbl_Transfert.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl_Transfert.Visible = false;
-            // 
             // timer_Redessiner
             // 
             this.timer_Redessiner.Interval = 1000;
@@ -1578,12 +1566,10 @@ namespace WelvoDex
             // 
             // frm_Parametres
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.FromArgb(188, 188, 188);
             this.ClientSize = new System.Drawing.Size(758, 624);
             this.ControlBox = false;
-            this.Controls.Add(this.lbl_Transfert);
             this.Controls.Add(this.btn_Retour);
             this.Controls.Add(this.btn_Sauvegarder);
             this.Controls.Add(this.btn_ToutTransferer);
@@ -1682,7 +1668,6 @@ namespace WelvoDex
         public AltoButton btn_Retour;
         public AltoButton btn_Sauvegarder;
         public AltoButton btn_ToutTransferer;
-        private System.Windows.Forms.Label lbl_Transfert;
         public System.Windows.Forms.Timer timer_Redessiner;
     }
 }

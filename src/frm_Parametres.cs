@@ -286,12 +286,9 @@ namespace WelvoDex
 
         private void btn_ToutTransferer_Click(object sender, EventArgs e)
         {
-            // Message d'attente affiché pendant l'envoi des 8 zones.
-            lbl_Transfert.Text = const_str.str_Transfert_KL;
-            lbl_Transfert.Visible = true;
-            lbl_Transfert.Refresh();
+            // Message d'information puis envoi des 8 zones.
+            MessageBox.Show(const_str.str_Transfert_KL);
             Trames.Prepare_Trame_Mode_Auto();
-            lbl_Transfert.Visible = false;
         }
 
         // Retour dans l'onglet de la page par défaut.

@@ -134,7 +134,7 @@ namespace WelvoDex
             zone = Plages.Zone_Actuelle - 1;
             // For a new slot the write goes to the index equal to the current slot count, so the
             // day's slots must be packed from index 0. Tri_Tableau_Plages then re-sorts them.
-            int indice_Btn = Plages.tab_Btn_Plages[zone, index, 0];
+            int indice_Btn = Recherche_Index_Ajout();
 
             // Times shorter than "HH:MM" are padded before being stored.
             if (txt_Debut.Text.Length < 5)

@@ -1,0 +1,143 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WelvoDex.Const_String;
+using WelvoDex.Funcs;
+using WelvoDex.PlagesHoraires;
+using Xunit;
+
+namespace WelvoDex.Tests
+{
+    public class ParametresTests
+    {
+        // Un clic de souris : OnClick du contrôle (les interrupteurs y basculent), puis ses gestionnaires Click.
+        static void Cliquer(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        static frm_Parametres Ouvrir_Page(int zone)
+        {
+            Plages.Zone_Actuelle = zone;
+            Plages.Jour_Actuel = 0;
+            Plages.mode_auto_selectionne = 0;
+            frm_Parametres frm = new frm_Parametres();
+            frm.Basculer_ModeAuto();
+            return frm;
+        }
+
+        [Fact]
+        public void Mode_Choisi_Sur_La_Page_Enregistre_Puis_Relu_Du_Fichier()
+        {
+            Outils.Nouveau_Dossier();
+            fichiers_xml.xml_Lecture_Params_Zones();
+            fichiers_xml.xml_Lecture_Params_ModeAuto();
+
+            using (frm_Parametres frm = Ouvrir_Page(3))
+            {
+                Cliquer(frm.lbl_ModeAutoCapteurs);
+                Cliquer(frm.lbl_MAC_CapteurAssocie);
+                Cliquer(frm.lbl_MAC_C2);
+                frm.slider_MAC_intensite_Min.Value = 35;
+                Cliquer(frm.btn_Sauvegarder);
+            }
+
+            Outils.Init_Tableaux();
+            fichiers_xml.xml_Lecture_Params_ModeAuto();
+            Assert.Equal("3", Plages.tab_Zone_Mode_Auto[2, 0]);
+            Assert.Equal(new[] { "1", "0", "1", "0", "35", "100" }, Enumerable.Range(0, 6).Select(i => Plages.tab_ModeAuto_Capteurs[2, i]));
+            Assert.Equal("0", Plages.tab_Zone_Mode_Auto[1, 0]);
+
+            // La page rouverte montre le mode relu
+            using (frm_Parametres frm = Ouvrir_Page(3))
+            {
+                Assert.True(frm.lbl_ModeAutoCapteurs.Ctrl_Bouton_Etat);
+                Assert.False(frm.lbl_MAC_CapteurVoie1.Ctrl_Bouton_Etat);
+            }
+        }
+
+        [Fact]
+        public void Un_Mode_En_Remplace_Un_Autre_Et_Un_Mode_Coupe_Laisse_La_Zone_Sans_Mode()
+        {
+            Outils.Nouveau_Dossier();
+            Plages.tab_Zone_Mode_Auto[0, 0] = "2";
+
+            using (frm_Parametres frm = Ouvrir_Page(1))
+            {
+                Cliquer(frm.lbl_Contact_Sec);
+                Assert.Equal("1", Plages.tab_Zone_Mode_Auto[0, 0]);
+                Assert.False(frm.lbl_PlageHoraire.Ctrl_Bouton_Etat);
+                // Le contact sec prend l'intensité montrée par le curseur (10 % au plus bas), pas le "0" initial
+                Assert.Equal("10", Plages.tab_Zone_Contact_Sec[0, 0]);
+
+                Cliquer(frm.lbl_Contact_Sec);
+                Assert.Equal("0", Plages.tab_Zone_Mode_Auto[0, 0]);
+            }
+        }
+
+        [Fact]
+        public void Tutoriel_Avance_Selon_Le_Mode_Choisi()
+        {
+            Outils.Nouveau_Dossier();
+            try
+            {
+                using (frm_Parametres frm = Ouvrir_Page(1))
+                {
+                    tuto.Tuto_Etape_Actuelle = 6;
+                    Cliquer(frm.lbl_ModeAutoCapteurs);
+                    Assert.Equal(16, tuto.Tuto_Etape_Actuelle);
+
+                    // Etape 13 : seul l'allumage par interrupteurs la fait avancer
+                    tuto.Tuto_Etape_Actuelle = 13;
+                    Cliquer(frm.lbl_PlageHoraire);
+                    Assert.Equal(13, tuto.Tuto_Etape_Actuelle);
+                    Cliquer(frm.lbl_Contact_Sec);
+                    Assert.Equal(14, tuto.Tuto_Etape_Actuelle);
+                }
+            }
+            finally
+            {
+                tuto.Tuto_Etape_Actuelle = 1;
+            }
+        }
+
+        [Fact]
+        public void Plage_Ajoutee_Apres_Lecture_Du_Fichier_Se_Place_A_Cote_Des_Autres()
+        {
+            Outils.Nouveau_Dossier();
+            fichiers_xml.xml_Lecture_Params_ModeAuto();
+            Plages.tab_Zone_Mode_Auto[0, 0] = "2";
+            Plages.tab_Plages[0, 0, 0, 0] = "06:00";
+            Plages.tab_Plages[0, 0, 0, 1] = "07:00";
+            fichiers_xml.xml_Ecriture_Params_ModeAuto();
+
+            // Redémarrage : tableaux initialisés puis relus du fichier
+            Outils.Init_Tableaux();
+            fichiers_xml.xml_Lecture_Params_ModeAuto();
+
+            using (frm_Parametres frm = Ouvrir_Page(1))
+            {
+                // Le dialogue modal ouvert par "Ajouter" est rempli puis validé dès qu'il est affiché.
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form dialogue = Application.OpenForms.OfType<frm_PlageHoraire>().FirstOrDefault();
+                    if (dialogue == null) return;
+                    timer.Stop();
+                    dialogue.Controls["txt_Debut"].Text = "8:00";
+                    dialogue.Controls["txt_Fin"].Text = "9:30";
+                    Cliquer(dialogue.Controls["btn_Valider"]);
+                };
+                timer.Start();
+                Cliquer(frm.btn_Ajouter);
+                timer.Dispose();
+
+                Assert.Equal("08:00 à 09:30 (100%)", frm.pan_PlageHoraireJournee.Controls["btn_P2"].Text);
+            }
+
+            Assert.Equal(new[] { "06:00", "07:00" }, new[] { Plages.tab_Plages[0, 0, 0, 0], Plages.tab_Plages[0, 0, 0, 1] });
+            Assert.Equal(new[] { "08:00", "09:30" }, new[] { Plages.tab_Plages[0, 0, 1, 0], Plages.tab_Plages[0, 0, 1, 1] });
+        }
+    }
+}
