@@ -89,8 +89,8 @@ namespace WelvoDex.Custom_Control
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left) { glisse = true; Focus(); Valeur_Depuis_Souris(e.Location); }
             base.OnMouseDown(e);
+            if (e.Button == MouseButtons.Left) { glisse = true; Focus(); Valeur_Depuis_Souris(e.Location); }
         }
         protected override void OnMouseMove(MouseEventArgs e)
         {
@@ -100,7 +100,7 @@ namespace WelvoDex.Custom_Control
         protected override void OnMouseUp(MouseEventArgs e) { glisse = false; base.OnMouseUp(e); }
 
         protected override bool IsInputKey(Keys keyData) =>
-            (keyData & Keys.KeyCode) >= Keys.PageUp && (keyData & Keys.KeyCode) <= Keys.Down || base.IsInputKey(keyData);
+            (keyData & Keys.KeyCode) >= Keys.Left && (keyData & Keys.KeyCode) <= Keys.Down || base.IsInputKey(keyData);   // flèches pour le curseur
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
@@ -110,8 +110,6 @@ namespace WelvoDex.Custom_Control
                 case Keys.Left: case Keys.Down: Value -= SmallChange; break;
                 case Keys.PageUp: Value += LargeChange; break;
                 case Keys.PageDown: Value -= LargeChange; break;
-                case Keys.Home: Value = minimum; break;
-                case Keys.End: Value = maximum; break;
             }
             base.OnKeyDown(e);
         }

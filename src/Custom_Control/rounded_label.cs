@@ -55,6 +55,9 @@ namespace WelvoDex.Custom_Control
                 Ctrl_Bouton_Etat = !etat;
             base.OnClick(e);
         }
+        // Un double clic compte pour un clic de plus : chaque clic bascule l'interrupteur
+        protected override void OnDoubleClick(EventArgs e) { OnClick(e); base.OnDoubleClick(e); }
+        protected override void OnMouseDoubleClick(MouseEventArgs e) { OnMouseClick(e); base.OnMouseDoubleClick(e); }
 
         protected override void OnPaint(PaintEventArgs e)
         {
