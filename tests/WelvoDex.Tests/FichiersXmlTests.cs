@@ -48,6 +48,7 @@ namespace WelvoDex.Tests
             Plages.tab_Zone_Mode_Auto[2, 0] = "2";
             Plages.tab_Plages[2, 1, 0, 0] = "06:00";
             Plages.tab_Plages[2, 1, 0, 1] = "09:30";
+            Plages.tab_Zone_Mode_Auto[4, 0] = "1";
             Plages.tab_Zone_Contact_Sec[4, 0] = "55";
             fichiers_xml.xml_Ecriture_Params_Zones();
             fichiers_xml.xml_Ecriture_Params_ModeAuto();
