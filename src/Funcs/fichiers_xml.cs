@@ -568,6 +568,7 @@ namespace WelvoDex.Funcs
         // integers.
         Trames.find_port = int.Parse(doc_XML_Params_Ports.Element("Parametres_Ports").Element("Decouverte").Value);
         Trames.listenPort = int.Parse(doc_XML_Params_Ports.Element("Parametres_Ports").Element("Discussion").Value);
+        Trames.Adresse_Decouverte = doc_XML_Params_Ports.Element("Parametres_Ports").Element("Adresse_Decouverte").Value;
       }
       else
       {
@@ -591,13 +592,15 @@ namespace WelvoDex.Funcs
 
           writer.WriteElementString("Decouverte", "1901");
           writer.WriteElementString("Discussion", "1570");
+          writer.WriteElementString("Adresse_Decouverte", "255.255.255.255");
           writer.WriteEndDocument();
           writer.Flush();
           writer.Close();
 
-          // On en profite pour assigner les valeurs à trames.find_port et trames.listenPort 
+          // On en profite pour assigner les valeurs à trames.find_port, trames.listenPort et trames.Adresse_Decouverte
           Trames.find_port = 1901;
           Trames.listenPort = 1570;
+          Trames.Adresse_Decouverte = "255.255.255.255";
         }
       }
     } 

@@ -45,6 +45,7 @@ namespace WelvoDex.UDP
          public static string password = "61646D696E";
          public static int find_port ;
          public static int listenPort ;
+         public static string Adresse_Decouverte = "255.255.255.255";
         // Récupérer les info carte
 
          public static string KL_Demarrage;
@@ -894,7 +895,7 @@ namespace WelvoDex.UDP
             udpClient.Client.ReceiveTimeout = 2000;
 
             //Y'a t'il des cartes dispo?
-            udpClient.Send(by_cmd_Rechercher_Boitiers_KL, by_cmd_Rechercher_Boitiers_KL.Length, new IPEndPoint(IPAddress.Broadcast, find_port));
+            udpClient.Send(by_cmd_Rechercher_Boitiers_KL, by_cmd_Rechercher_Boitiers_KL.Length, new IPEndPoint(IPAddress.Parse(Adresse_Decouverte), find_port));
             try{
                 // attend la réponse
                 byte[] ReceivedBroadCastBytes = udpClient.Receive(ref RemoteIpEndPoint);
