@@ -83,7 +83,7 @@ namespace Boitier
                 // octets 5..8 = IP, 9..14 = MAC, lus par Trames.Rechercher_Carte
                 return new byte[] { 0xFF, 0x01, 0x01, 0x0E, 0x00 }.Concat(Adresse_IP).Concat(Adresse_MAC).ToArray();
             }
-            if (recu.Length > 22 && recu[0] == 0xFF && (recu[1] == 0x56 || recu[1] == 0x13))
+            if (recu.Length >= 22 && recu[0] == 0xFF && (recu[1] == 0x56 || recu[1] == 0x13))
             {
                 byte somme = 0;
                 for (int i = 1; i < recu.Length - 1; i++)

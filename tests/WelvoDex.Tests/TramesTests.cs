@@ -60,13 +60,13 @@ namespace WelvoDex.Tests
                                         + "026E0000046A0000" + "0000000000000000" + "\r\n";
 
         [Fact]
-        public void Etat_ST_Remplit_Le_Tableau_Des_Zones()
+        public async Task Etat_ST_Remplit_Le_Tableau_Des_Zones()
         {
             Task<byte[]> recu = Repondre(Reponse_ST);
 
             Trames.Envoyer_UDP("ST");
 
-            Assert.Equal("ST", Encoding.ASCII.GetString(recu.Result, 1, 2));
+            Assert.Equal("ST", Encoding.ASCII.GetString(await recu, 1, 2));
             Assert.Equal(new[] { "1", "0", "1", "0", "0", "1", "0", "0" }, Colonne(0));
             Assert.Equal(new[] { "ON", "OFF", "ON", "OFF", "OFF", "MA", "OFF", "OFF" }, Colonne(1));
             Assert.Equal(new[] { "55", "0", "100", "0", "0", "10", "0", "0" }, Colonne(2));
@@ -86,10 +86,9 @@ namespace WelvoDex.Tests
             using (frm_Etat_Capteurs page = new frm_Etat_Capteurs())
             {
                 page.Show();
-                Task<byte[]> recu = Repondre(Reponse_ST);
+                Repondre(Reponse_ST);
 
                 Trames.Envoyer_UDP("ST");
-                recu.Wait();
 
                 // La jauge montre valeur * 10 / 113 %, bornée à 100 : 0x026E = 622, 0x046A = 1130.
                 Assert.Equal(55F, page.gau_Capteur1.Value);
@@ -100,7 +99,7 @@ namespace WelvoDex.Tests
         }
 
         [Fact]
-        public void Commande_Encadree_Par_03_Checksum_Et_04()
+        public async Task Commande_Encadree_Par_03_Checksum_Et_04()
         {
             Task<byte[]> recu = Repondre("OK\r\n");
 
@@ -108,22 +107,21 @@ namespace WelvoDex.Tests
 
             // 03 + "S11055" = 0x152 : le checksum est "52", en deux caractères ASCII.
             Assert.Equal(new byte[] { 0x03, (byte)'S', (byte)'1', (byte)'1', (byte)'0', (byte)'5', (byte)'5', (byte)'5', (byte)'2', 0x04 },
-                         recu.Result);
+                         await recu);
         }
 
         [Fact]
         public void Detection_Lit_La_Version_Du_Firmware()
         {
-            Task<byte[]> recu = Repondre("Firmware V102\r\n");
+            Repondre("Firmware V102\r\n");
 
             Trames.Envoyer_UDP(Trames.cmd_Detection_Carte);
-            recu.Wait();
 
             Assert.Equal("1.02", Trames.KL_Version_Firmware);
         }
 
         [Fact]
-        public void Mode_Auto_Plages_Horaires_Envoie_Le_Programme_En_Deux_Datagrammes()
+        public async Task Mode_Auto_Plages_Horaires_Envoie_Le_Programme_En_Deux_Datagrammes()
         {
             // Zone 3 en plages horaires, les autres sans mode auto (remises à zéro).
             Plages.tab_Zone_Mode_Auto[2, 0] = "2";
@@ -158,7 +156,7 @@ namespace WelvoDex.Tests
             });
 
             Trames.Prepare_Trame_Mode_Auto();
-            pair_Mode_Auto.Wait();
+            await pair_Mode_Auto;
 
             // Plage : "&" + options (capteur, sonde, C2, C1 = 1001 -> 9) + valeur + début + fin,
             // le bit 8000 marquant la plage à capteur et la plage active.
@@ -172,7 +170,7 @@ namespace WelvoDex.Tests
         }
 
         [Fact]
-        public void Recherche_Lit_IP_Et_MAC_De_La_Reponse_A_L_Adresse_Reglee()
+        public async Task Recherche_Lit_IP_Et_MAC_De_La_Reponse_A_L_Adresse_Reglee()
         {
             Outils.Nouveau_Dossier();
             File.WriteAllText(Program.xml_Param_Ports, "<Parametres_Ports><Decouverte>" + Port + "</Decouverte>"
@@ -183,7 +181,7 @@ namespace WelvoDex.Tests
 
             Trames.Rechercher_Carte();
 
-            Assert.Equal(new byte[] { 0xFF, 0x01, 0x01, 0x02 }, recu.Result);
+            Assert.Equal(new byte[] { 0xFF, 0x01, 0x01, 0x02 }, await recu);
             Assert.Equal("127.0.0.9", Trames.KL_Adresse_IP);
             Assert.Equal("00:1A:2B:3C:4D:5E", Trames.KL_Adresse_MAC);
             Assert.Equal("OK", Trames.Etat_Com_Udp);
