@@ -28,6 +28,7 @@ namespace WelvoDex.Tests
             Trames.KL_Adresse_IP = "127.0.0.1";
             Trames.listenPort = Port;
             Trames.Etat_Com_Udp = "OK";
+            Trames.Reponse_ST = false;
         }
 
         public void Dispose()
