@@ -910,6 +910,7 @@ namespace WelvoDex.UDP
                 str_mac_info = s_MAC0.ToString("X2") + ":" + s_MAC1.ToString("X2") + ":" + s_MAC2.ToString("X2") + ":" + s_MAC3.ToString("X2") + ":" + s_MAC4.ToString("X2") + ":" + s_MAC5.ToString("X2");
                  Etat_Com_Udp = "OK"; 
             }catch{
+                 Etat_Com_Udp = "KO";
             }
             KL_Adresse_IP = str_info;
             KL_Adresse_MAC = str_mac_info;
