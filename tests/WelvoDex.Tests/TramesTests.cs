@@ -187,5 +187,17 @@ namespace WelvoDex.Tests
             Assert.Equal("00:1A:2B:3C:4D:5E", Trames.KL_Adresse_MAC);
             Assert.Equal("OK", Trames.Etat_Com_Udp);
         }
+
+        [Fact]
+        public void Recherche_Sans_Reponse_Marque_La_Liaison_KO()
+        {
+            Trames.Adresse_Decouverte = "127.0.0.1";
+            Trames.find_port = Port;   // le pair ne répond pas
+
+            Trames.Rechercher_Carte();
+
+            Assert.Equal("KO", Trames.Etat_Com_Udp);
+            Assert.Contains("non détecté", Trames.KL_Adresse_IP);
+        }
     }
 }
