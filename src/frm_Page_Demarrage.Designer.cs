@@ -337,8 +337,8 @@ namespace WelvoDex
         private System.Windows.Forms.PictureBox pic_Boitier;
         private System.Windows.Forms.Label lbl_Bienvenue;
         private System.Windows.Forms.Label lbl_Texte_Bienvenue;
-        public AltoButton btn_Rechercher;
-        public System.Windows.Forms.Label lbl_Infos_Carte;
+        private AltoButton btn_Rechercher;
+        private System.Windows.Forms.Label lbl_Infos_Carte;
         private AltoButton btn_Lancer_Tuto;
         private AltoButton btn_Acceder_Programme;
         private System.Windows.Forms.Panel pan_Fin_Tuto;
