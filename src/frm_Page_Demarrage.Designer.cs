@@ -115,7 +115,7 @@ namespace WelvoDex
             this.pan_Premier_Demarrage.Controls.Add(this.btn_Acceder_Programme);
             this.pan_Premier_Demarrage.Location = new System.Drawing.Point(40, 100);
             this.pan_Premier_Demarrage.Name = "pan_Premier_Demarrage";
-            this.pan_Premier_Demarrage.Size = new System.Drawing.Size(680, 440);
+            this.pan_Premier_Demarrage.Size = new System.Drawing.Size(640, 440);
             this.pan_Premier_Demarrage.TabIndex = 52;
             this.pan_Premier_Demarrage.Visible = false;
             // 
@@ -136,7 +136,7 @@ namespace WelvoDex
             this.lbl_Bienvenue.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
             this.lbl_Bienvenue.Location = new System.Drawing.Point(110, 20);
             this.lbl_Bienvenue.Name = "lbl_Bienvenue";
-            this.lbl_Bienvenue.Size = new System.Drawing.Size(500, 25);
+            this.lbl_Bienvenue.Size = new System.Drawing.Size(460, 25);
             this.lbl_Bienvenue.TabIndex = 1;
             this.lbl_Bienvenue.Text = "Bienvenue !";
             // 
@@ -146,7 +146,7 @@ namespace WelvoDex
             this.lbl_Texte_Bienvenue.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(119)))), ((int)(((byte)(119)))), ((int)(((byte)(119)))));
             this.lbl_Texte_Bienvenue.Location = new System.Drawing.Point(110, 55);
             this.lbl_Texte_Bienvenue.Name = "lbl_Texte_Bienvenue";
-            this.lbl_Texte_Bienvenue.Size = new System.Drawing.Size(500, 80);
+            this.lbl_Texte_Bienvenue.Size = new System.Drawing.Size(460, 80);
             this.lbl_Texte_Bienvenue.TabIndex = 2;
             this.lbl_Texte_Bienvenue.Text = "Pour commencer, reliez le boîtier au même réseau que cet ordinateur et mettez-le sous tension, puis cliquez sur « Rechercher le boîtier ».";
             // 
@@ -178,7 +178,7 @@ namespace WelvoDex
             this.lbl_Infos_Carte.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
             this.lbl_Infos_Carte.Location = new System.Drawing.Point(110, 195);
             this.lbl_Infos_Carte.Name = "lbl_Infos_Carte";
-            this.lbl_Infos_Carte.Size = new System.Drawing.Size(500, 70);
+            this.lbl_Infos_Carte.Size = new System.Drawing.Size(460, 70);
             this.lbl_Infos_Carte.TabIndex = 4;
             // 
             // btn_Lancer_Tuto
@@ -236,7 +236,7 @@ namespace WelvoDex
             this.pan_Fin_Tuto.Controls.Add(this.btn_Terminer);
             this.pan_Fin_Tuto.Location = new System.Drawing.Point(40, 100);
             this.pan_Fin_Tuto.Name = "pan_Fin_Tuto";
-            this.pan_Fin_Tuto.Size = new System.Drawing.Size(680, 440);
+            this.pan_Fin_Tuto.Size = new System.Drawing.Size(640, 440);
             this.pan_Fin_Tuto.TabIndex = 53;
             this.pan_Fin_Tuto.Visible = false;
             // 
@@ -257,7 +257,7 @@ namespace WelvoDex
             this.lbl_Fin_Tuto.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(80)))), ((int)(((byte)(80)))));
             this.lbl_Fin_Tuto.Location = new System.Drawing.Point(110, 20);
             this.lbl_Fin_Tuto.Name = "lbl_Fin_Tuto";
-            this.lbl_Fin_Tuto.Size = new System.Drawing.Size(500, 25);
+            this.lbl_Fin_Tuto.Size = new System.Drawing.Size(460, 25);
             this.lbl_Fin_Tuto.TabIndex = 1;
             this.lbl_Fin_Tuto.Text = "Le tutoriel est terminé.";
             // 
@@ -267,7 +267,7 @@ namespace WelvoDex
             this.lbl_Texte_Fin_Tuto.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(119)))), ((int)(((byte)(119)))), ((int)(((byte)(119)))));
             this.lbl_Texte_Fin_Tuto.Location = new System.Drawing.Point(110, 55);
             this.lbl_Texte_Fin_Tuto.Name = "lbl_Texte_Fin_Tuto";
-            this.lbl_Texte_Fin_Tuto.Size = new System.Drawing.Size(500, 80);
+            this.lbl_Texte_Fin_Tuto.Size = new System.Drawing.Size(460, 80);
             this.lbl_Texte_Fin_Tuto.TabIndex = 2;
             this.lbl_Texte_Fin_Tuto.Text = "Votre installation est prête. Vous pouvez relancer le tutoriel à tout moment depuis l\'icône tutoriel du menu.";
             // 
