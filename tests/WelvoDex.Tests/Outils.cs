@@ -1,4 +1,8 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using WelvoDex.PlagesHoraires;
 using Xunit;
 
@@ -35,6 +39,25 @@ namespace WelvoDex.Tests
             Plages.Maj_Tableau_Plages();
             Plages.Maj_Tableau_Etat_Zones();
             Plages.Maj_Tableau_Zones_Mode_Auto();
+        }
+
+        /// <summary>
+        /// Répond à chaque boîte de message dès qu'elle s'ouvre (les boucles modales font tourner ce
+        /// timer) et note son texte. Dispose() arrête les réponses.
+        /// </summary>
+        public static Timer Repondre_Aux_Messages(DialogResult reponse, List<string> textes)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form boite in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    textes.Add((string)boite.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(boite));
+                    boite.DialogResult = reponse;
+                }
+            };
+            timer.Start();
+            return timer;
         }
     }
 }

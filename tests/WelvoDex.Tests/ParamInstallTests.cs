@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using WelvoDex.Const_String;
+using WelvoDex.Funcs;
+using WelvoDex.PlagesHoraires;
+using Xunit;
+
+namespace WelvoDex.Tests
+{
+    public class ParamInstallTests
+    {
+        private static void Appeler(frm_Param_Install page, string methode, string chemin)
+        {
+            typeof(frm_Param_Install).GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { chemin });
+        }
+
+        [Fact]
+        public void Export_Puis_Import_Rend_Les_Reglages_Et_Les_Noms_Des_Zones()
+        {
+            string dossier = Outils.Nouveau_Dossier();
+            Program.RepertoireApplication = dossier;
+            fichiers_xml.xml_Lecture_Params_Ports();
+            fichiers_xml.xml_Lecture_Params_Zones();
+            fichiers_xml.xml_Lecture_Params_ModeAuto();
+            fichiers_xml.liste_Zones[1, 0] = "Atelier";
+            Plages.tab_Zone_Mode_Auto[1, 0] = "3";
+            Plages.tab_ModeAuto_Capteurs[1, 5] = "80";
+            fichiers_xml.xml_Ecriture_Params_Zones();
+            fichiers_xml.xml_Ecriture_Params_ModeAuto();
+            string archive = Path.Combine(dossier, "sauvegarde.kla");
+            List<string> messages = new List<string>();
+
+            using (frm_Param_Install page = new frm_Param_Install())
+            using (Outils.Repondre_Aux_Messages(DialogResult.OK, messages))
+            {
+                Appeler(page, "Compresser_Archive", archive);
+                // Les réglages changent ensuite, puis l'import les remet
+                File.Delete(Program.xml_Param_Zones);
+                File.Delete(Program.xml_Param_ModeAuto);
+                Outils.Init_Tableaux();
+                fichiers_xml.xml_Lecture_Params_Zones();
+                fichiers_xml.xml_Lecture_Params_ModeAuto();
+                Assert.Equal("Zone 2", fichiers_xml.liste_Zones[1, 0]);
+
+                Appeler(page, "Decompresser_Archive", archive);
+
+                Assert.Equal("Atelier", fichiers_xml.liste_Zones[1, 0]);
+                Assert.Equal("Atelier", page.Controls["pan_Infos_Sorties"].Controls["txt_Zone2"].Text);
+                Assert.Equal("3", Plages.tab_Zone_Mode_Auto[1, 0]);
+                Assert.Equal("80", Plages.tab_ModeAuto_Capteurs[1, 5]);
+            }
+            Assert.Equal(new[] { const_str.str_Res_Export_1 + archive + const_str.str_Res_Export_2,
+                                 const_str.str_Res_Import_1 + archive + const_str.str_Res_Import_2 }, messages);
+        }
+    }
+}
