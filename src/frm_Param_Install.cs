@@ -259,6 +259,7 @@ namespace WelvoDex
 		{
 			frm_Maj_Heure frm_Maj_Heure = new frm_Maj_Heure();
 			frm_Maj_Heure.ShowDialog(this);
+			frm_Maj_Heure.Dispose();
 		}
 		private void btn_Modifier_IP_Click(object sender, EventArgs e)
 		{
@@ -351,14 +352,14 @@ namespace WelvoDex
 				if (obj is frm_Main)
 				{
 					frm_Main frm_Main = (frm_Main)obj;
-					frm_Main.lbl_Nom_zone1.Text = fichiers_xml.liste_Zones[0, 0];
-					frm_Main.lbl_Nom_zone2.Text = fichiers_xml.liste_Zones[1, 0];
-					frm_Main.lbl_Nom_zone3.Text = fichiers_xml.liste_Zones[2, 0];
-					frm_Main.lbl_Nom_zone4.Text = fichiers_xml.liste_Zones[3, 0];
-					frm_Main.lbl_Nom_zone5.Text = fichiers_xml.liste_Zones[4, 0];
-					frm_Main.lbl_Nom_zone6.Text = fichiers_xml.liste_Zones[5, 0];
-					frm_Main.lbl_Nom_zone7.Text = fichiers_xml.liste_Zones[6, 0];
-					frm_Main.lbl_Nom_zone8.Text = fichiers_xml.liste_Zones[7, 0];
+					frm_Main.lbl_Nom_zone1.Text = " " + fichiers_xml.liste_Zones[0, 0];
+					frm_Main.lbl_Nom_zone2.Text = " " + fichiers_xml.liste_Zones[1, 0];
+					frm_Main.lbl_Nom_zone3.Text = " " + fichiers_xml.liste_Zones[2, 0];
+					frm_Main.lbl_Nom_zone4.Text = " " + fichiers_xml.liste_Zones[3, 0];
+					frm_Main.lbl_Nom_zone5.Text = " " + fichiers_xml.liste_Zones[4, 0];
+					frm_Main.lbl_Nom_zone6.Text = " " + fichiers_xml.liste_Zones[5, 0];
+					frm_Main.lbl_Nom_zone7.Text = " " + fichiers_xml.liste_Zones[6, 0];
+					frm_Main.lbl_Nom_zone8.Text = " " + fichiers_xml.liste_Zones[7, 0];
 				}
 			}
 		}
