@@ -42,6 +42,14 @@ namespace WelvoDex.Tests
         }
 
         /// <summary>
+        /// Clic sur un contrôle, comme la souris le ferait.
+        /// </summary>
+        public static void Cliquer(Control controle)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { System.EventArgs.Empty });
+        }
+
+        /// <summary>
         /// Répond à chaque boîte de message dès qu'elle s'ouvre (les boucles modales font tourner ce
         /// timer) et note son texte. Dispose() arrête les réponses.
         /// </summary>

@@ -2,9 +2,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using WelvoDex.Const_String;
 using WelvoDex.Funcs;
 using WelvoDex.PlagesHoraires;
+using WelvoDex.UDP;
 using Xunit;
 
 namespace WelvoDex.Tests
@@ -14,6 +16,46 @@ namespace WelvoDex.Tests
         private static void Appeler(frm_Param_Install page, string methode, string chemin)
         {
             typeof(frm_Param_Install).GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { chemin });
+        }
+
+        [Fact]
+        public void Noms_Des_Zones_Enregistres_Dans_Param_Zones_Et_Le_Menu()
+        {
+            Outils.Nouveau_Dossier();
+            fichiers_xml.xml_Lecture_Params_Zones();
+            Trames.KL_Demarrage = "Oui";   // pas de boîtier à détecter à l'ouverture
+            using (frm_Main menu = new frm_Main())
+            using (frm_Param_Install page = new frm_Param_Install())
+            {
+                menu.Show();
+                page.Show();
+                page.Controls["pan_Infos_Sorties"].Controls["txt_Zone1"].Text = "Salon";
+
+                Outils.Cliquer(page.btn_Enregistrer_Zones);
+
+                Assert.Equal(" Salon", menu.lbl_Nom_zone1.Text);
+                Assert.Equal(" Zone 2", menu.lbl_Nom_zone2.Text);
+            }
+            XElement zones = XDocument.Load(Program.xml_Param_Zones).Root;
+            Assert.Equal("Salon", zones.Element("Zone_1").Element("Nom").Value);
+            Assert.Equal("Zone 8", zones.Element("Zone_8").Element("Nom").Value);
+        }
+
+        [Fact]
+        public void Un_Nom_De_Zone_Vide_Bloque_L_Enregistrement()
+        {
+            Outils.Nouveau_Dossier();
+            fichiers_xml.xml_Lecture_Params_Zones();
+            Trames.KL_Demarrage = "Oui";
+            using (frm_Param_Install page = new frm_Param_Install())
+            {
+                page.Show();   // les zones de texte prennent les noms enregistrés
+                Control zone3 = page.Controls["pan_Infos_Sorties"].Controls["txt_Zone3"];
+                zone3.Text = "";
+                Assert.False(page.btn_Enregistrer_Zones.Enabled);
+                zone3.Text = "Cuisine";
+                Assert.True(page.btn_Enregistrer_Zones.Enabled);
+            }
         }
 
         [Fact]
