@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -52,8 +51,7 @@ namespace WelvoDex.Tests
         // Clic sur « Rechercher le boîtier ».
         private void Rechercher()
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                           .Invoke(Controle("btn_Rechercher"), new object[] { EventArgs.Empty });
+            Outils.Cliquer(Controle("btn_Rechercher"));
         }
 
         [Fact]

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using WelvoDex.Const_String;
 using WelvoDex.Funcs;
@@ -11,12 +10,6 @@ namespace WelvoDex.Tests
 {
     public class ParametresTests
     {
-        // Un clic de souris : OnClick du contrôle (les interrupteurs y basculent), puis ses gestionnaires Click.
-        static void Cliquer(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
         static frm_Parametres Ouvrir_Page(int zone)
         {
             Plages.Zone_Actuelle = zone;
@@ -36,11 +29,11 @@ namespace WelvoDex.Tests
 
             using (frm_Parametres frm = Ouvrir_Page(3))
             {
-                Cliquer(frm.lbl_ModeAutoCapteurs);
-                Cliquer(frm.lbl_MAC_CapteurAssocie);
-                Cliquer(frm.lbl_MAC_C2);
+                Outils.Cliquer(frm.lbl_ModeAutoCapteurs);
+                Outils.Cliquer(frm.lbl_MAC_CapteurAssocie);
+                Outils.Cliquer(frm.lbl_MAC_C2);
                 frm.slider_MAC_intensite_Min.Value = 35;
-                Cliquer(frm.btn_Sauvegarder);
+                Outils.Cliquer(frm.btn_Sauvegarder);
             }
 
             Outils.Init_Tableaux();
@@ -65,13 +58,13 @@ namespace WelvoDex.Tests
 
             using (frm_Parametres frm = Ouvrir_Page(1))
             {
-                Cliquer(frm.lbl_Contact_Sec);
+                Outils.Cliquer(frm.lbl_Contact_Sec);
                 Assert.Equal("1", Plages.tab_Zone_Mode_Auto[0, 0]);
                 Assert.False(frm.lbl_PlageHoraire.Ctrl_Bouton_Etat);
                 // Le contact sec prend l'intensité montrée par le curseur (10 % au plus bas), pas le "0" initial
                 Assert.Equal("10", Plages.tab_Zone_Contact_Sec[0, 0]);
 
-                Cliquer(frm.lbl_Contact_Sec);
+                Outils.Cliquer(frm.lbl_Contact_Sec);
                 Assert.Equal("0", Plages.tab_Zone_Mode_Auto[0, 0]);
             }
         }
@@ -85,14 +78,14 @@ namespace WelvoDex.Tests
                 using (frm_Parametres frm = Ouvrir_Page(1))
                 {
                     tuto.Tuto_Etape_Actuelle = 6;
-                    Cliquer(frm.lbl_ModeAutoCapteurs);
+                    Outils.Cliquer(frm.lbl_ModeAutoCapteurs);
                     Assert.Equal(16, tuto.Tuto_Etape_Actuelle);
 
                     // Etape 13 : seul l'allumage par interrupteurs la fait avancer
                     tuto.Tuto_Etape_Actuelle = 13;
-                    Cliquer(frm.lbl_PlageHoraire);
+                    Outils.Cliquer(frm.lbl_PlageHoraire);
                     Assert.Equal(13, tuto.Tuto_Etape_Actuelle);
-                    Cliquer(frm.lbl_Contact_Sec);
+                    Outils.Cliquer(frm.lbl_Contact_Sec);
                     Assert.Equal(14, tuto.Tuto_Etape_Actuelle);
                 }
             }
@@ -127,10 +120,10 @@ namespace WelvoDex.Tests
                     timer.Stop();
                     dialogue.Controls["txt_Debut"].Text = "8:00";
                     dialogue.Controls["txt_Fin"].Text = "9:30";
-                    Cliquer(dialogue.Controls["btn_Valider"]);
+                    Outils.Cliquer(dialogue.Controls["btn_Valider"]);
                 };
                 timer.Start();
-                Cliquer(frm.btn_Ajouter);
+                Outils.Cliquer(frm.btn_Ajouter);
                 timer.Dispose();
 
                 Assert.Equal("08:00 à 09:30 (100%)", frm.pan_PlageHoraireJournee.Controls["btn_P2"].Text);
