@@ -730,6 +730,7 @@ namespace  WelvoDex
                 }
 
                 Allumer_Sortie(PlagesHoraires.Plages.Zone_Actuelle);
+                lbl_Pc_Intensite.Text = slider_intensite.Value.ToString() + "%";
             }
             else
             {
