@@ -24,6 +24,7 @@ namespace WelvoDex.Tests
             Assert.Equal("Oui", XDocument.Load(Program.xml_Param_Carte).Root.Element("Premier_Demarrage").Value);
             Assert.Equal(1901, Trames.find_port);
             Assert.Equal(1570, Trames.listenPort);
+            Assert.Equal("255.255.255.255", Trames.Adresse_Decouverte);
             Assert.Equal("Zone 8", fichiers_xml.liste_Zones[7, 0]);
             Assert.True(File.Exists(Program.xml_Param_ModeAuto));
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using WelvoDex.PlagesHoraires;
+using WelvoDex.UDP;
 using Xunit;
 
 // Les tableaux et chemins du programme sont statiques : les tests passent l'un après l'autre.
@@ -39,6 +40,8 @@ namespace WelvoDex.Tests
             Plages.Maj_Tableau_Plages();
             Plages.Maj_Tableau_Etat_Zones();
             Plages.Maj_Tableau_Zones_Mode_Auto();
+            // Aucun test ne cherche le boîtier hors de la boucle locale.
+            Trames.Adresse_Decouverte = "127.0.0.1";
         }
 
         /// <summary>
