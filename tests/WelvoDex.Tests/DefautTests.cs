@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -33,9 +32,7 @@ namespace WelvoDex.Tests
         public Pair_Boitier()
         {
             int port = ((IPEndPoint)pair.Client.LocalEndPoint).Port;
-            File.WriteAllText(Program.xml_Param_Ports, "<Parametres_Ports><Decouverte>" + port + "</Decouverte><Discussion>" + port
-                + "</Discussion><Adresse_Decouverte>127.0.0.1</Adresse_Decouverte></Parametres_Ports>");
-            fichiers_xml.xml_Lecture_Params_Ports();
+            Outils.Ports_Boucle_Locale(port, port);
             Trames.KL_Adresse_IP = "127.0.0.1";
             Trames.Etat_Com_Udp = "OK";
             Task.Run(() =>

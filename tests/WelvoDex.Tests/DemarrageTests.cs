@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -27,9 +26,7 @@ namespace WelvoDex.Tests
             pair.Client.ReceiveTimeout = 5000;
             Outils.Nouveau_Dossier();
             int port = ((IPEndPoint)pair.Client.LocalEndPoint).Port;
-            File.WriteAllText(Program.xml_Param_Ports, "<Parametres_Ports><Decouverte>" + port + "</Decouverte><Discussion>" + port
-                + "</Discussion><Adresse_Decouverte>127.0.0.1</Adresse_Decouverte></Parametres_Ports>");
-            fichiers_xml.xml_Lecture_Params_Ports();
+            Outils.Ports_Boucle_Locale(port, port);
             fichiers_xml.xml_Lecture_Params_Carte();
             Trames.Etat_Com_Udp = null;     // aucun boîtier n'a encore répondu
             tuto.Afficher_Panel = 1;

@@ -40,25 +40,6 @@ namespace WelvoDex.Tests
             pair.Close();
         }
 
-        /// <summary>
-        /// Dès que le dialogue T est ouvert, lui applique l'action une fois (elle rend false si le
-        /// dialogue n'est pas encore prêt) ; le dialogue reçu est noté dans ouverts.
-        /// </summary>
-        private static Timer Dans_Le_Dialogue<T>(Func<T, bool> action, List<T> ouverts) where T : Form
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T dialogue = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialogue == null) return;
-                timer.Stop();
-                ouverts.Add(dialogue);
-                if (!action(dialogue)) timer.Start();
-            };
-            timer.Start();
-            return timer;
-        }
-
         private static Control Controle(Form dialogue, string nom)
         {
             return dialogue.Controls.Find(nom, true)[0];
@@ -90,7 +71,7 @@ namespace WelvoDex.Tests
             List<string> messages = new List<string>();
 
             using (Outils.Repondre_Aux_Messages(DialogResult.Yes, messages))
-            using (Dans_Le_Dialogue<frm_Maj_Heure>(d =>
+            using (Outils.Dans_Le_Dialogue<frm_Maj_Heure>(d =>
             {
                 if (Controle(d, "lbl_info_heure_KL").Text != heure_Boitier) return false;
                 Outils.Cliquer(Controle(d, "btn_Modifier"));
@@ -152,7 +133,7 @@ namespace WelvoDex.Tests
             List<string> messages = new List<string>();
 
             using (Outils.Repondre_Aux_Messages(DialogResult.Yes, messages))
-            using (Dans_Le_Dialogue<frm_Adresse_IP>(d =>
+            using (Outils.Dans_Le_Dialogue<frm_Adresse_IP>(d =>
             {
                 Saisir_IP(d, "127", "0", "0", "9");
                 Outils.Cliquer(Controle(d, "btn_Valider"));
@@ -178,7 +159,7 @@ namespace WelvoDex.Tests
             string ip_Affichee = page.lbl_Adresse_IP.Text;
 
             using (Outils.Repondre_Aux_Messages(DialogResult.No, new List<string>()))
-            using (Dans_Le_Dialogue<frm_Adresse_IP>(d =>
+            using (Outils.Dans_Le_Dialogue<frm_Adresse_IP>(d =>
             {
                 Saisir_IP(d, "127", "0", "0", "9");
                 Outils.Cliquer(Controle(d, "btn_Valider"));

@@ -1,8 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using WelvoDex.Funcs;
 using WelvoDex.PlagesHoraires;
 using WelvoDex.UDP;
 using Xunit;
@@ -69,6 +71,36 @@ namespace WelvoDex.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        /// <summary>
+        /// Dès que le dialogue T est ouvert, lui applique l'action une fois (elle rend false si le
+        /// dialogue n'est pas encore prêt) ; le dialogue reçu est noté dans ouverts.
+        /// </summary>
+        public static Timer Dans_Le_Dialogue<T>(Func<T, bool> action, List<T> ouverts) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T dialogue = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialogue == null) return;
+                timer.Stop();
+                ouverts.Add(dialogue);
+                if (!action(dialogue)) timer.Start();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>
+        /// param_ports.xml dirige la recherche du boîtier (127.0.0.1) et les commandes vers les ports
+        /// donnés, puis est relu comme au démarrage.
+        /// </summary>
+        public static void Ports_Boucle_Locale(int decouverte, int discussion)
+        {
+            File.WriteAllText(Program.xml_Param_Ports, "<Parametres_Ports><Decouverte>" + decouverte + "</Decouverte><Discussion>" + discussion
+                + "</Discussion><Adresse_Decouverte>127.0.0.1</Adresse_Decouverte></Parametres_Ports>");
+            fichiers_xml.xml_Lecture_Params_Ports();
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using WelvoDex.Const_String;
@@ -112,19 +113,14 @@ namespace WelvoDex.Tests
             using (frm_Parametres frm = Ouvrir_Page(1))
             {
                 // Le dialogue modal ouvert par "Ajouter" est rempli puis validé dès qu'il est affiché.
-                Timer timer = new Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
+                using (Outils.Dans_Le_Dialogue<frm_PlageHoraire>(dialogue =>
                 {
-                    Form dialogue = Application.OpenForms.OfType<frm_PlageHoraire>().FirstOrDefault();
-                    if (dialogue == null) return;
-                    timer.Stop();
                     dialogue.Controls["txt_Debut"].Text = "8:00";
                     dialogue.Controls["txt_Fin"].Text = "9:30";
                     Outils.Cliquer(dialogue.Controls["btn_Valider"]);
-                };
-                timer.Start();
-                Outils.Cliquer(frm.btn_Ajouter);
-                timer.Dispose();
+                    return true;
+                }, new List<frm_PlageHoraire>()))
+                    Outils.Cliquer(frm.btn_Ajouter);
 
                 Assert.Equal("08:00 à 09:30 (100%)", frm.pan_PlageHoraireJournee.Controls["btn_P2"].Text);
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -174,9 +173,7 @@ namespace WelvoDex.Tests
         public async Task Recherche_Lit_IP_Et_MAC_De_La_Reponse_A_L_Adresse_Reglee()
         {
             Outils.Nouveau_Dossier();
-            File.WriteAllText(Program.xml_Param_Ports, "<Parametres_Ports><Decouverte>" + Port + "</Decouverte>"
-                + "<Discussion>1570</Discussion><Adresse_Decouverte>127.0.0.1</Adresse_Decouverte></Parametres_Ports>");
-            fichiers_xml.xml_Lecture_Params_Ports();
+            Outils.Ports_Boucle_Locale(Port, 1570);
             Trames.Etat_Com_Udp = "KO";
             Task<byte[]> recu = Repondre(new byte[] { 0xFF, 0x01, 0x01, 0x0E, 0x00, 127, 0, 0, 9, 0x00, 0x1A, 0x2B, 0x3C, 0x4D, 0x5E });
 
