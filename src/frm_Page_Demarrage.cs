@@ -42,14 +42,14 @@ namespace WelvoDex
         }
 
         /// <summary>
-        /// Recherche du boîtier, comme frm_Param_Install.Detection_Carte_KL. Etat_Com_Udp reste null
-        /// tant qu'aucun boîtier n'a répondu ; sans réponse, le premier démarrage continue.
+        /// Recherche du boîtier, comme frm_Param_Install.Detection_Carte_KL ; sans réponse, le
+        /// premier démarrage continue.
         /// </summary>
         private void btn_Rechercher_Click(object sender, EventArgs e)
         {
             string str_info = "Version firmware : ";
             Trames.Rechercher_Carte();
-            bool carte_detectee = "OK".Equals(Trames.Etat_Com_Udp);
+            bool carte_detectee = Trames.Etat_Com_Udp.Equals("OK");
             if (carte_detectee)
             {
                 Trames.Init_com();
