@@ -1999,9 +1999,18 @@ namespace WelvoDex
 
         }
 
+        /// <summary>
+        /// Every way of showing a page (menu, tutorial, "Retour" buttons) switches the page timers
+        /// the same way; the dial of the default page is redrawn when it comes back.
+        /// </summary>
         private void tab_Formulaires_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            if (Trames.KL_Demarrage.Equals("Non"))
+            {
+                Mettre_Formulaire_Premier_Plan(tab_Formulaires.SelectedIndex);
+                if (tab_Formulaires.SelectedIndex == 0)
+                    Frm_page_defaut.Maj_Plages_Horaires();
+            }
         }
     }    
 }

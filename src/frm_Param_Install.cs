@@ -412,11 +412,10 @@ namespace WelvoDex
 		{
 			string text = const_str.str_Res_Import_1 + zipFileName + const_str.str_Res_Import_2;
 			string text2 = const_str.str_Res_Import_Erreur + zipFileName;
-			// Read sits outside the try, so a missing or corrupt archive throws to the caller
-			// instead of showing the import error message.
-			ZipFile zipFile = ZipFile.Read(zipFileName);
 			try
 			{
+				// A missing or corrupt archive shows the import error message.
+				ZipFile zipFile = ZipFile.Read(zipFileName);
 				foreach (ZipEntry entry in zipFile)
 				{
 					// Every entry is checked before anything is written, so one bad name aborts

@@ -440,12 +440,15 @@ namespace WelvoDex
                 if (Plages.ModifPlage > 0)
                 {
                     int index = Plages.ModifPlage - 1;
-                    // A deleted slot is reset to "00:00"-"00:00", which the rest of the form
-                    // treats as empty.
+                    // A deleted slot gets the empty-slot values of Plages.Maj_Tableau_Plages:
+                    // "00:00"-"00:00", which the rest of the form treats as empty, and inactive.
                     Plages.tab_Plages[zone, Plages.Jour_Actuel, index, 0] = "00:00";
                     Plages.tab_Plages[zone, Plages.Jour_Actuel, index, 1] = "00:00";
-                    Plages.tab_Plages[zone, Plages.Jour_Actuel, index, 2] = "100";
-                    Plages.tab_Plages[zone, Plages.Jour_Actuel, index, 3] = "1";
+                    Plages.tab_Plages[zone, Plages.Jour_Actuel, index, 2] = "10";
+                    Plages.tab_Plages[zone, Plages.Jour_Actuel, index, 3] = "100";
+                    Plages.tab_Plages[zone, Plages.Jour_Actuel, index, 4] = "100";
+                    Plages.tab_Plages[zone, Plages.Jour_Actuel, index, 5] = "0";
+                    Plages.tab_Plages[zone, Plages.Jour_Actuel, index, 6] = "0";
                     // The count never drops below zero; when it reaches zero the edit index is
                     // cleared too.
                     if (Plages.tab_Btn_Plages[zone, Plages.Jour_Actuel, 0] > 1)

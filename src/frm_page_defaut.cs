@@ -483,10 +483,9 @@ namespace  WelvoDex
                 heure_depart_arrivee = heure_depart.Split(':');
                 min_depart_arrivee = heure_arrivee.Split(':');
 
-                // Integer division drops the minutes, so "07:45" gives 7 and the dial works to the
-                // whole hour.
-                int heure_debut_plageh = System.Convert.ToInt32(((int.Parse(heure_depart_arrivee[0]) * 3600) + ((int.Parse(heure_depart_arrivee[1])) * 60)) / 3600);
-                int heure_fin_plageh = System.Convert.ToInt32(((int.Parse(min_depart_arrivee[0]) * 3600) + ((int.Parse(min_depart_arrivee[1])) * 60)) / 3600);
+                // The minutes are kept as a fraction of the hour, so "07:45" gives 7.75.
+                double heure_debut_plageh = ((int.Parse(heure_depart_arrivee[0]) * 3600) + ((int.Parse(heure_depart_arrivee[1])) * 60)) / 3600.0;
+                double heure_fin_plageh = ((int.Parse(min_depart_arrivee[0]) * 3600) + ((int.Parse(min_depart_arrivee[1])) * 60)) / 3600.0;
 
                 string plage_horaire;
 

@@ -35,8 +35,10 @@ namespace WelvoDex.Tests
             Outils.Ports_Boucle_Locale(port, port);
             Trames.KL_Adresse_IP = "127.0.0.1";
             Trames.Etat_Com_Udp = "OK";
+            Trames.broadcast = IPAddress.Loopback;     // posé par Init_com dans le programme
             Task.Run(() =>
             {
+                List<byte> trame = new List<byte>();
                 try
                 {
                     while (true)
@@ -48,7 +50,11 @@ namespace WelvoDex.Tests
                             pair.Send(new byte[] { 0xFF, 1, 1, 0x0E, 0, 127, 0, 0, 1, 2, 0, 0, 0, 0, 1 }, 15, distant);
                             continue;
                         }
-                        string commande = Encoding.ASCII.GetString(recu, 1, recu.Length - 4);   // sans 03, checksum et 04
+                        trame.AddRange(recu);
+                        if (recu[recu.Length - 1] != 0x04)     // première partie d'une trame de plus de 1000 octets
+                            continue;
+                        string commande = Encoding.ASCII.GetString(trame.ToArray(), 1, trame.Count - 4);   // sans 03, checksum et 04
+                        trame.Clear();
                         lock (commandes) commandes.Add(commande);
                         string reponse = commande == "ST" ? Etat : commande == "AA" ? "Firmware V102" : commande == "HR" ? "01/02/2027 08:30:00" : "OK";
                         byte[] octets = Encoding.ASCII.GetBytes(reponse + "\r\n");
@@ -263,7 +269,7 @@ namespace WelvoDex.Tests
                          new[] { page.btn_P1, page.btn_P2, page.btn_P3 }.Where(b => b.Visible).Select(b => b.Text));
             Assert.False(page.btn_P4.Visible);
             Assert.Equal(102, page.btn_P1.Active1.A);                           // 40 % d'opacité
-            Assert.Equal(Color.FromArgb(0x40, 0xA0, 0xCA).ToArgb(), Cadran(13.5));   // capteurs : bleu
+            Assert.Equal(Color.FromArgb(0x40, 0xA0, 0xCA).ToArgb(), Cadran(14.25));  // capteurs : bleu, jusqu'à 14 h 30
             Assert.Equal(Color.FromArgb(0xCA, 0x96, 0x53).ToArgb(), Cadran(20));     // inactive : jaune
             Color verte = Color.FromArgb(Cadran(7));
             Assert.True(verte.G > verte.R && verte.G > verte.B);               // vert à 40 % sur le gris

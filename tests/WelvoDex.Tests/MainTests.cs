@@ -73,6 +73,37 @@ namespace WelvoDex.Tests
         }
 
         [Fact]
+        public void Retour_Des_Pages_Capteurs_Et_Modes_Auto_Relance_La_Page_Par_Defaut()
+        {
+            Ouvrir();
+            Outils.Donner_Le_Focus(main);
+            frm_Etat_Capteurs capteurs = (frm_Etat_Capteurs)main.tab_Formulaires.TabPages[2].Controls[0];
+            DefautTests.Clic(main.pic_menu.Controls["pic_download"]);
+            Assert.True(capteurs.timer_capteur.Enabled);
+
+            Outils.Cliquer(capteurs.Controls.Find("btn_Retour_Sondes", true)[0]);
+
+            Assert.Equal(0, main.tab_Formulaires.SelectedIndex);
+            Assert.True(Page.timer_Etat_Zones.Enabled);
+            Assert.False(capteurs.timer_capteur.Enabled);
+
+            // Une plage ajoutée aujourd'hui sur la page des modes auto paraît au retour
+            DefautTests.Clic(main.pic_menu.Controls["pic_parametres"]);
+            Assert.False(Page.timer_Etat_Zones.Enabled);
+            int jour = ((int)DateTime.Now.DayOfWeek + 6) % 7;
+            Plages.tab_Plages[0, jour, 0, 0] = "06:30";
+            Plages.tab_Plages[0, jour, 0, 1] = "07:45";
+            frm_Parametres parametres = (frm_Parametres)main.tab_Formulaires.TabPages[1].Controls[0];
+
+            Outils.Cliquer(parametres.btn_Retour);
+
+            Assert.Equal(0, main.tab_Formulaires.SelectedIndex);
+            Assert.True(Page.timer_Etat_Zones.Enabled);
+            Assert.False(parametres.timer_Redessiner.Enabled);
+            Assert.True(Page.btn_P1.Visible);
+        }
+
+        [Fact]
         public void Tutoriel_Demarre_Avance_Puis_Arrete_Rend_Le_Menu_Et_La_Page_Par_Defaut()
         {
             Ouvrir();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using WelvoDex.Funcs;
 using WelvoDex.PlagesHoraires;
@@ -90,6 +91,22 @@ namespace WelvoDex.Tests
             };
             timer.Start();
             return timer;
+        }
+
+        [DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr nom);
+        [DllImport("libX11")] static extern int XSetInputFocus(IntPtr affichage, IntPtr fenetre, int retour, IntPtr heure);
+        [DllImport("libX11")] static extern int XCloseDisplay(IntPtr affichage);
+
+        /// <summary>
+        /// Donne le focus clavier à la fenêtre, comme le gestionnaire de fenêtres au clic : sous un
+        /// Xvfb nu, Form.ActiveForm la rend alors.
+        /// </summary>
+        public static void Donner_Le_Focus(Form fenetre)
+        {
+            IntPtr affichage = XOpenDisplay(IntPtr.Zero);
+            XSetInputFocus(affichage, fenetre.Handle, 2, IntPtr.Zero);   // RevertToParent, CurrentTime
+            XCloseDisplay(affichage);
+            Assert.Same(fenetre, Form.ActiveForm);
         }
 
         /// <summary>

@@ -59,6 +59,25 @@ namespace WelvoDex.Tests
         }
 
         [Fact]
+        public void Import_D_Un_Fichier_Qui_N_Est_Pas_Une_Archive_Montre_L_Erreur_Et_Garde_Les_Reglages()
+        {
+            string dossier = Outils.Nouveau_Dossier();
+            Program.RepertoireApplication = dossier;
+            fichiers_xml.xml_Lecture_Params_Zones();
+            string zones = File.ReadAllText(Program.xml_Param_Zones);
+            string archive = Path.Combine(dossier, "x.kla");
+            File.WriteAllText(archive, "pas une archive");
+            List<string> messages = new List<string>();
+
+            using (frm_Param_Install page = new frm_Param_Install())
+            using (Outils.Repondre_Aux_Messages(DialogResult.OK, messages))
+                Appeler(page, "Decompresser_Archive", archive);
+
+            Assert.Equal(new[] { const_str.str_Res_Import_Erreur + archive }, messages);
+            Assert.Equal(zones, File.ReadAllText(Program.xml_Param_Zones));
+        }
+
+        [Fact]
         public void Export_Puis_Import_Rend_Les_Reglages_Et_Les_Noms_Des_Zones()
         {
             string dossier = Outils.Nouveau_Dossier();

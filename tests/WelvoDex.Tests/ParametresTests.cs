@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using WelvoDex.Const_String;
 using WelvoDex.Funcs;
 using WelvoDex.PlagesHoraires;
+using WelvoDex.UDP;
 using Xunit;
 
 namespace WelvoDex.Tests
@@ -93,6 +94,36 @@ namespace WelvoDex.Tests
             finally
             {
                 tuto.Tuto_Etape_Actuelle = 1;
+            }
+        }
+
+        [Fact]
+        public void Plage_Supprimee_N_Est_Plus_Envoyee_Au_Boitier_Comme_Active()
+        {
+            Outils.Nouveau_Dossier();
+            Plages.tab_Zone_Mode_Auto[0, 0] = "2";
+            string[][] plages = { new[] { "06:00", "07:00", "10", "100", "60", "NOCAP", "1" },
+                                  new[] { "08:00", "09:00", "10", "100", "60", "NOCAP", "1" } };
+            for (int p = 0; p < plages.Length; p++)
+                for (int i = 0; i < 7; i++)
+                    Plages.tab_Plages[0, 0, p, i] = plages[p][i];
+            Plages.tab_Btn_Plages[0, 0, 0] = 2;
+
+            using (Pair_Boitier boitier = new Pair_Boitier())
+            using (frm_Parametres frm = Ouvrir_Page(1))
+            using (Outils.Repondre_Aux_Messages(DialogResult.Yes, new List<string>()))
+            {
+                using (Outils.Dans_Le_Dialogue<frm_PlageHoraire>(dialogue =>
+                {
+                    Outils.Cliquer(dialogue.Controls.Find("btn_Supprimer", true)[0]);
+                    return true;
+                }, new List<frm_PlageHoraire>()))
+                    Outils.Cliquer(frm.pan_PlageHoraireJournee.Controls["btn_P2"]);
+                Outils.Cliquer(frm.btn_ToutTransferer);
+
+                // Plage : "&" + options + valeur + début + fin, début avec le bit 8000 si active
+                string trame = boitier.Nouvelles().Single(c => c.StartsWith("MA1H"));
+                Assert.Equal(new[] { "8600" }, trame.Split('&').Skip(1).Select(p => p.Substring(5, 4)).Where(d => d[0] >= '8'));
             }
         }
 
