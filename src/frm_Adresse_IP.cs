@@ -134,12 +134,9 @@ namespace WelvoDex
             int val_bloc_sortie = 0;
 
             // Caractère valide ?
-            if (string.Equals(bloc_ip, "") != true)
+            // An empty block, or one that is not a whole number within Int32 range, is invalid.
+            if (string.Equals(bloc_ip, "") != true && Int32.TryParse(bloc_ip, out val_bloc_sortie))
             {
-                // Int32.Parse throws on non-digit text or values beyond Int32 range; an empty
-                // block is kept out by the test above, so blanks count as invalid, not as errors.
-                val_bloc_sortie = Int32.Parse(bloc_ip);
-
                 // Validite du bloc (entier et <= 255)
                 if (val_bloc_sortie >= 0 && val_bloc_sortie <= 255)
                 {

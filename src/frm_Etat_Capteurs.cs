@@ -25,8 +25,8 @@ namespace WelvoDex
         private int Valeur_Coupure = 0;
         /// <summary>
         /// These hold the last parsed values, not the live text. They change only in
-        /// Test_Validite_Coupure and Test_Validite_Reprise, so btn_Modifier_Click sends whatever
-        /// was parsed last, even if that value was outside the allowed range.
+        /// Test_Validite_Coupure and Test_Validite_Reprise; btn_Modifier_Click sends them only
+        /// when both are within their allowed range.
         /// </summary>
         private int Valeur_Reprise = 0;
 
@@ -143,8 +143,12 @@ namespace WelvoDex
             // Teste le remplissage des champs de seuils de coupure et de reprise.
             if (txt_Coupure.Text.Equals("") == false && txt_Reprise.Text.Equals("") == false)
             {
-                // Teste les valeurs entre elles.
-                if (Valeur_Reprise > Valeur_Coupure)
+                // Teste les bornes (index de tab_Seuils), puis les valeurs entre elles.
+                if (Valeur_Coupure < 9 || Valeur_Coupure > 25 || Valeur_Reprise < 12 || Valeur_Reprise > 30)
+                {
+                    MessageBox.Show("Le seuil de coupure doit être situé entre 9% et 25%, le seuil de reprise entre 12% et 30%.", "Information...");
+                }
+                else if (Valeur_Reprise > Valeur_Coupure)
                 {
                     // Affiche une boîte de confirmation.
                     DialogResult msg = MessageBox.Show("Confirmez-vous la modification suivante :" 
@@ -160,10 +164,8 @@ namespace WelvoDex
 
                         // Trame pour modifier les seuils.
                         String Trame = "WS" + UDP.Trames.tab_Seuils[Valeur_Coupure] + UDP.Trames.tab_Seuils[Valeur_Reprise];
-                        // Each threshold is used as an index into tab_Seuils, so it must stay
-                        // within that table's bounds. A value typed but never validated by Click
-                        // or Leave keeps its earlier value, 0 at first, which is the value that is
-                        // sent.
+                        // A value typed but never validated by Click or Leave keeps its earlier
+                        // value; 0 at first, which the bounds above refuse.
                         Console.WriteLine("Trame: {0}", Trame);
                         // Envoi de la trame à BrivaLia.
                         WelvoDex.UDP.Trames.Envoyer_UDP_Sans_Reponse(Trame);
@@ -232,10 +234,10 @@ namespace WelvoDex
         // Test la saisie du seuil de reprise.
         private void Test_Validite_Reprise()
         {
-            // Int32.Parse throws on text that is not a whole number. A zero or other non-positive
+            // Text that is not a whole number is read as 0. A zero or other non-positive
             // value is stored without a message; anything from 1 to 11 or above 30 is also stored,
             // and only a message is shown.
-            Valeur_Reprise = Int32.Parse(txt_Reprise.Text);
+            Int32.TryParse(txt_Reprise.Text, out Valeur_Reprise);
 
             // Controle des bornes.
             if (Valeur_Reprise < 12 || Valeur_Reprise > 30)
@@ -253,10 +255,10 @@ namespace WelvoDex
         // Test la saisie du seuil de coupure.
         private void Test_Validite_Coupure()
         {
-            // Int32.Parse throws on text that is not a whole number. A zero or other non-positive
+            // Text that is not a whole number is read as 0. A zero or other non-positive
             // value is stored without a message; anything from 1 to 8 or above 25 is also stored,
             // and only a message is shown.
-            Valeur_Coupure = Int32.Parse(txt_Coupure.Text);
+            Int32.TryParse(txt_Coupure.Text, out Valeur_Coupure);
 
             // Controle des bornes.
             if (Valeur_Coupure < 9 || Valeur_Coupure > 25)

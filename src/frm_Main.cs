@@ -1231,6 +1231,9 @@ namespace WelvoDex
                 pan_Etape.Visible = false;
                 pic_Fleche_Haut.Visible = false;
                 Activer_Controles();
+                // Step 6 hid the three mode panels and cleared the switches: the page shows the
+                // zone's mode again.
+                Frm_Parametres.Basculer_ModeAuto();
             }
             else if (No_Etape == 7)
             {

@@ -225,8 +225,8 @@ namespace WelvoDex
 				Trames.Init_com();
 				Trames.Envoyer_UDP(Trames.cmd_Detection_Carte);
 				str_info += Trames.KL_Version_Firmware;
-				// Setting this to "Non" stops Maj_Filiation_Objets from running detection again
-				// the next time the form loads.
+				// Once a board is found the first run is over: from then on Maj_Filiation_Objets
+				// runs detection when the form first loads.
 				Trames.KL_Demarrage = "Non";
 				fichiers_xml.xml_Ecriture_Params_Carte();
 				this.btn_Modifier_IP.Enabled = true;
@@ -369,7 +369,7 @@ namespace WelvoDex
 		}
 		private void btn_Exporter_Click(object sender, EventArgs e)
 		{
-			SaveFileDialog saveFileDialog = new SaveFileDialog();
+			using SaveFileDialog saveFileDialog = new SaveFileDialog();
 			saveFileDialog.Filter = "Configurations Kontrolight (*.kla)|*.kla";
 			saveFileDialog.FilterIndex = 1;
 			saveFileDialog.RestoreDirectory = true;
@@ -415,7 +415,7 @@ namespace WelvoDex
 			try
 			{
 				// A missing or corrupt archive shows the import error message.
-				ZipFile zipFile = ZipFile.Read(zipFileName);
+				using ZipFile zipFile = ZipFile.Read(zipFileName);
 				foreach (ZipEntry entry in zipFile)
 				{
 					// Every entry is checked before anything is written, so one bad name aborts

@@ -204,7 +204,8 @@ namespace WelvoDex
         #region ------------------ Traitement des dates et heures ------------------
         private string Check_Horaire(string debut_fin, string horaire)
         {
-            string[] str_time = horaire.Split(':');
+            // The ':' added at the end gives a minutes part even to text typed without one.
+            string[] str_time = (horaire + ":").Split(':');
             int i_Heures = 0, i_Minutes = 0;
 
             // A part that does not parse is read as zero.
@@ -227,16 +228,18 @@ namespace WelvoDex
             }
 
             // Minutes of 59 or more are shown as 59, and "24:59" becomes "23:59". The seconds are
-            // still computed from the parsed values, so "10:75" is shown as "10:59" but stored in
-            // int_Debut or int_Fin as 10*3600 + 75*60.
+            // computed from the time shown, so "10:75" is shown as "10:59" and stored in int_Debut
+            // or int_Fin as 10*3600 + 59*60.
             if (i_Minutes >= 59)
             {
                 if (i_Heures == 24)
                     str_time[0] = "23";
                 str_time[1] = "59";
             }
-            // Updates int_Debut or int_Fin, which the overlap test reads; the text box itself only
-            // holds the string.
+            // Updates int_Debut or int_Fin, which the overlap test reads, from the time shown; the
+            // text box itself only holds the string.
+            int.TryParse(str_time[0], out i_Heures);
+            int.TryParse(str_time[1], out i_Minutes);
             Calcule_int_Horaire(debut_fin, i_Heures, i_Minutes);
             return (str_time[0] + ':' + str_time[1]);
         }
@@ -279,7 +282,9 @@ namespace WelvoDex
 
         private string Reformate_Texte_Horaires(string horaire)
         {
-            string[] str_time = horaire.Split(':');
+            // The ':' added at the end gives a minutes part even to text typed without one, so
+            // "7" becomes "07:00".
+            string[] str_time = (horaire + ":").Split(':');
             int i_Heures = 0, i_Minutes = 0;
             string str_Time = "";
 
@@ -354,8 +359,9 @@ namespace WelvoDex
                 i_Index = Plages.ModifPlage - 1;
             }
             Console.WriteLine("Plage:{0} {1}", i_Tempo, i_Tempo2);
-            // An end of zero seconds means no end has been entered yet, so the range is refused.
-            if (i_Tempo >= 0 && i_Tempo2 > 0)
+            // An end of zero seconds means no end has been entered yet; it, and any end not
+            // after the start, is refused.
+            if (i_Tempo >= 0 && i_Tempo2 > i_Tempo)
             {
                 // Every conflicting slot shows its own message box, so several overlaps give
                 // several boxes in a row.
@@ -499,8 +505,8 @@ namespace WelvoDex
             // down by one.
             if (valeur_Min >= valeur_Max)
             {
-                valeur_Max = valeur_Max + 1;
-                slider_intensite_Max.Value = valeur_Max;
+                slider_intensite_Max.Value = valeur_Max + 1;
+                valeur_Max = slider_intensite_Max.Value;
             }
             if (valeur_Max <= valeur_Min)
             {

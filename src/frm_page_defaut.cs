@@ -188,10 +188,12 @@ namespace  WelvoDex
                 // Column 3 keeps the last manual intensity. Turning the zone back ON restores it.
                 PlagesHoraires.Plages.tab_Etat_Zones[zone, 3] = intensite.ToString();
 				// Polling stops around the send so a status poll cannot run between the command
-				// and its effect. Example frame: zone 3 at 55% gives "S13055".
+				// and its effect, then is left as it was: stopped during a drag until MouseUp.
+				// Example frame: zone 3 at 55% gives "S13055".
+				bool timer_Actif = timer_Etat_Zones.Enabled;
 				Demarre_Timer(false);
 				Trames.Envoyer_UDP_Sans_Reponse("S1" + PlagesHoraires.Plages.Zone_Actuelle.ToString() + intensite.ToString("D3"));
-				Demarre_Timer(true);
+				Demarre_Timer(timer_Actif);
 			}
 		}
 	
@@ -218,7 +220,7 @@ namespace  WelvoDex
 			new float[] { 0, 0, 0, 0, 1 }
 		});
 
-			ImageAttributes ia = new ImageAttributes();
+			using ImageAttributes ia = new ImageAttributes();
 			ia.SetColorMatrix(cm, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
 			using (Graphics gfx = Graphics.FromImage(bmpOut))
 			{
@@ -262,7 +264,7 @@ namespace  WelvoDex
 
 				// Builds "#AARRGGBB". Opacity 100 with "999999" gives "#FF999999".
 				string col = "#" + Conversion_Opacité(Opacite) + couleur_base;
-				Pen tiretSpace = new Pen((System.Drawing.Color)(colorConverter.ConvertFromString(col)), 4);
+				using Pen tiretSpace = new Pen((System.Drawing.Color)(colorConverter.ConvertFromString(col)), 4);
 
 					using (Graphics g = Graphics.FromImage(myBitmap))
 					{

@@ -98,10 +98,11 @@ namespace WelvoDex.Custom_Control
             {
                 Font font = new Font(Barre_Tour.str_Police, (float)Barre_Tour.taille_Police);
 
-                g.FillRectangle((Brush) new SolidBrush(Color.Transparent), 0, 0, bitmap1.Width, bitmap1.Height);
+                using SolidBrush fond = new SolidBrush(Color.Transparent), pinceau_texte = new SolidBrush(coul_texte);
+                g.FillRectangle(fond, 0, 0, bitmap1.Width, bitmap1.Height);
 
 
-                g.DrawString(txt, font, (Brush) new SolidBrush(coul_texte), 0, 0);
+                g.DrawString(txt, font, pinceau_texte, 0, 0);
 
                 g.Flush();
                 font.Dispose();
@@ -119,15 +120,15 @@ namespace WelvoDex.Custom_Control
 
             Bitmap Cible = new Bitmap(img_Source.Width, img_Source.Height); //création de l'image "creuse"
 
-            Graphics Graph = Graphics.FromImage(Cible);
+            using Graphics Graph = Graphics.FromImage(Cible);
             // Pixels outside the rounded path keep CouleurFond.
             Graph.Clear(CouleurFond);
             Graph.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
 
             //création du pinceau utilisé pour remplir le rectangle avec l'image
-            Brush Pinceau = new TextureBrush(img_Source);
+            using Brush Pinceau = new TextureBrush(img_Source);
 
-            System.Drawing.Drawing2D.GraphicsPath Chemin = new System.Drawing.Drawing2D.GraphicsPath();
+            using System.Drawing.Drawing2D.GraphicsPath Chemin = new System.Drawing.Drawing2D.GraphicsPath();
             Chemin.AddArc(0, 0, Rayon, Rayon, 180, 90); //coin haut/gauche
             Chemin.AddArc((Cible.Width - Rayon), 0, Rayon, Rayon, 270, 90); //coin haut/droit
             Chemin.AddArc((Cible.Width - Rayon), (Cible.Height - Rayon), Rayon, Rayon, 0, 90); //coin bas/droit
@@ -174,7 +175,7 @@ namespace WelvoDex.Custom_Control
 
             ColorMatrix colorMatrix = new ColorMatrix(matrixItems);
 
-            ImageAttributes imageAtt = new ImageAttributes();
+            using ImageAttributes imageAtt = new ImageAttributes();
             imageAtt.SetColorMatrix(colorMatrix, ColorMatrixFlag.Default, ColorAdjustType.Bitmap);
 
             using (Graphics gfx = Graphics.FromImage(bmpOut))

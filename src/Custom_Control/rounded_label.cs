@@ -86,7 +86,7 @@ namespace WelvoDex.Custom_Control
             // Interrupteur à droite, pastille à droite quand ON, à gauche quand OFF
             Size tb = Ctrl_Bouton_Taille;
             float x = taille.Width - tb.Width - (taille.Height - tb.Height) / 2f - 1, y = (taille.Height - tb.Height) / 2f;
-            using (GraphicsPath chemin = new RoundedRectangleF(x + tb.Width + 1, y + tb.Height + 1, Ctrl_Bouton_Diametre / 2f, x, y).Path)
+            using (GraphicsPath chemin = new RoundedRectangleF(tb.Width + 1, tb.Height + 1, Ctrl_Bouton_Diametre / 2f, x, y).Path)
             using (SolidBrush pinceau = new SolidBrush(etat ? Ctrl_Bouton_Fond_ON : Ctrl_Bouton_Fond_OFF))
             {
                 g.FillPath(pinceau, chemin);

@@ -112,11 +112,11 @@ namespace WelvoDex.Helpers
 
             RectangleF TopLeftArc = new RectangleF(x, y, 2 * radius, 2 * radius);
             // With width 100, radius 10 and x 0, the right arcs start at 79 and end at 99, so the
-            // outline stays within x 0 to 99 for a width of 100. The bottom arcs use height the
-            // same way.
-            RectangleF TopRightArc = new RectangleF(width - 2 * radius - 1, y, 2 * radius, 2 * radius);
-            RectangleF BottomLeftArc = new RectangleF(x, height - 2 * radius - 1, 2 * radius, 2 * radius);
-            RectangleF BottomRightArc = new RectangleF(width - 2 * radius - 1, height - 2 * radius - 1, 2 * radius, 2 * radius);
+            // outline stays within x to x + 99 for a width of 100. The bottom arcs use y and
+            // height the same way.
+            RectangleF TopRightArc = new RectangleF(x + width - 2 * radius - 1, y, 2 * radius, 2 * radius);
+            RectangleF BottomLeftArc = new RectangleF(x, y + height - 2 * radius - 1, 2 * radius, 2 * radius);
+            RectangleF BottomRightArc = new RectangleF(x + width - 2 * radius - 1, y + height - 2 * radius - 1, 2 * radius, 2 * radius);
 
             grPath.AddArc(TopLeftArc, 180, 90);                              // add top left corner
             grPath.AddArc(TopRightArc, 270, 90);                              // top right corner

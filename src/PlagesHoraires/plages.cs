@@ -212,8 +212,9 @@ namespace WelvoDex.PlagesHoraires
                     // Two used slots are ordered by start time, and a used slot starting at
                     // midnight ("00:00" with a non-"00:00" end, seconds 0) moves ahead of any used
                     // slot starting later. A used slot i is never swapped with an empty j. The
-                    // else branch moves an empty slot i behind a used slot j. Emptiness is tested
-                    // by exact string match, so "0:00" is not seen as empty.
+                    // else branch moves an empty slot i behind a used slot j, one starting at
+                    // midnight included. Emptiness is tested by exact string match, so "0:00" is
+                    // not seen as empty.
                     if(!tab_Plages[Zone, Jour, i, 0].Equals("00:00") && !tab_Plages[Zone, Jour, j, 0].Equals("00:00")
                         || !tab_Plages[Zone, Jour, i, 0].Equals("00:00") && tab_Plages[Zone, Jour, j, 0].Equals("00:00") && !tab_Plages[Zone, Jour, j, 1].Equals("00:00"))
                     {
@@ -248,8 +249,8 @@ namespace WelvoDex.PlagesHoraires
                             tab_Plages[Zone, Jour, j, 6] = etat_zone_temp;
                         }
                     }
-                    else if(tab_Plages[Zone, Jour, i, 0].Equals("00:00") && !tab_Plages[Zone, Jour, j, 0].Equals("00:00") && tab_Plages[Zone, Jour, i, 1].Equals("00:00")
-                             && horaire_1 < horaire_2)
+                    else if(tab_Plages[Zone, Jour, i, 0].Equals("00:00") && tab_Plages[Zone, Jour, i, 1].Equals("00:00")
+                             && (horaire_1 < horaire_2 || !tab_Plages[Zone, Jour, j, 1].Equals("00:00")))
                     {
                         // Inverser les plages
                         string horaire_debut_temp = tab_Plages[Zone, Jour, i, 0];

@@ -269,6 +269,9 @@ namespace WelvoDex.UDP
             String Message = "";
             int MAX_DATAGRAM = 1000;
             byte[] receive_bytes = new byte[1000];
+            // Sans liaison (boîtier non trouvé, KL_Adresse_IP tient alors le message affiché),
+            // rien n'est envoyé, comme dans Envoyer_UDP.
+            if (Etat_Com_Udp != "OK") return;
             
             Console.WriteLine("cmd:{0}", commande);
           
@@ -336,6 +339,7 @@ namespace WelvoDex.UDP
 
                     if (Reseau.reseau.PingHost(KL_Adresse_IP))
                     {
+                         sender?.Close();
                          sender = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                           broadcast = IPAddress.Parse(KL_Adresse_IP);
                          ep = new IPEndPoint(broadcast, listenPort);
@@ -382,7 +386,7 @@ namespace WelvoDex.UDP
             try
             {
                 // creation du socket
-                UdpClient udpClient = new UdpClient();
+                using UdpClient udpClient = new UdpClient();
                 udpClient.Client.SendTimeout =1000;
                 udpClient.Client.ReceiveTimeout = 1000;
                 broadcast = IPAddress.Parse(KL_Adresse_IP);
@@ -797,7 +801,8 @@ namespace WelvoDex.UDP
         {
             // Variables
             string Str_Cmd_Checksum, Message;
-            
+            // Sans liaison, rien n'est envoyé, comme dans Envoyer_UDP.
+            if (Etat_Com_Udp != "OK") return;
 
             Message = "";
             string Commande_OK = "";
@@ -816,6 +821,7 @@ namespace WelvoDex.UDP
 
 
             // creation du socket
+            sender?.Close();
             sender = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             broadcast = IPAddress.Parse(KL_Adresse_IP);
             ep = new IPEndPoint(broadcast, listenPort);
@@ -861,7 +867,7 @@ namespace WelvoDex.UDP
         public static int Convert_pc_Capteur(long val_Capteur)
         {
             double val_pc = 0;
-            val_pc = (val_Capteur * 10) / 113;
+            val_pc = (val_Capteur * 10) / 113.0;
 
             if (val_pc > 100)
             {

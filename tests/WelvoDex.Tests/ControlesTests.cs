@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using WelvoDex.Custom_Control;
@@ -66,6 +67,17 @@ namespace WelvoDex.Tests
 
             Assert.False(jour.Ctrl_Bouton_Etat);
             Assert.Equal(new[] { "Click True", "MouseClick True", "Click False", "MouseClick False" }, lu);
+        }
+
+        // Interrupteur de rounded_label : rectangle arrondi placé en x, y
+        [Fact]
+        public void Rectangle_Arrondi_Decale_Garde_Sa_Taille()
+        {
+            using (System.Drawing.Drawing2D.GraphicsPath chemin = new Helpers.RoundedRectangleF(100, 40, 10, 50, 20).Path)
+            {
+                System.Drawing.RectangleF contour = chemin.GetBounds();
+                Assert.Equal(new[] { 50, 20, 149, 59 }, new[] { contour.Left, contour.Top, contour.Right, contour.Bottom }.Select(v => (int)Math.Round(v)));
+            }
         }
 
         // Curseur Pmax de frm_PlageHoraire : Gestion_Pmin_Pmax peut lui demander 101

@@ -104,7 +104,13 @@ namespace WelvoDex.Tests
         internal static void Clic(Control c)
         {
             foreach (int message in new[] { 0x0201, 0x0202 })   // WM_LBUTTONDOWN, WM_LBUTTONUP
-                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, message, (IntPtr)(message == 0x0201 ? 1 : 0), (IntPtr)((10 << 16) | 10)) });
+                Souris(c, message, 10);
+        }
+
+        // Message de souris à la hauteur y, bouton gauche enfoncé sauf pour WM_LBUTTONUP
+        private static void Souris(Control c, int message, int y)
+        {
+            wndProc.Invoke(c, new object[] { Message.Create(c.Handle, message, (IntPtr)(message == 0x0202 ? 0 : 1), (IntPtr)((y << 16) | 10)) });
         }
 
         /// <summary>
@@ -176,6 +182,16 @@ namespace WelvoDex.Tests
 
             page.slider_intensite.Value = 40;
             Assert.Equal(new[] { "S13040" }, boitier.Nouvelles());
+
+            // Pendant un glisser, le relevé d'état reste arrêté jusqu'au relâcher
+            Souris(page.slider_intensite, 0x0201, 60);              // WM_LBUTTONDOWN
+            Souris(page.slider_intensite, 0x0200, 80);              // WM_MOUSEMOVE
+            Assert.Contains(boitier.Nouvelles(), c => c.StartsWith("S13"));
+            Assert.False(page.timer_Etat_Zones.Enabled);
+            Souris(page.slider_intensite, 0x0202, 80);              // WM_LBUTTONUP
+            Assert.True(page.timer_Etat_Zones.Enabled);
+            page.slider_intensite.Value = 40;                       // de nouveau à 40 % pour la suite
+            boitier.Nouvelles();
 
             Clic(page.lbl_Contact_Sec);
             Assert.Equal(new[] { "S03" }, boitier.Nouvelles());

@@ -182,11 +182,13 @@ namespace WelvoDex.Tests
             {
                 Control valider = Controle(dialogue, "btn_Valider");
 
-                Saisir_IP(dialogue, "256", "0", "0", "9");
+                Saisir_IP(dialogue, "256", "a", "0", "9");     // hors plage, pas un nombre
                 Assert.Equal("", Controle(dialogue, "txt_New_IP_1").Text);
+                Assert.Equal("", Controle(dialogue, "txt_New_IP_2").Text);
                 Assert.False(valider.Enabled);
 
                 Controle(dialogue, "txt_New_IP_1").Text = "127";
+                Controle(dialogue, "txt_New_IP_2").Text = "0";
                 Assert.True(valider.Enabled);
             }
         }

@@ -56,6 +56,14 @@ namespace WelvoDex.Tests
         }
 
         /// <summary>
+        /// Sortie d'un contrôle, comme quand le focus passe au suivant.
+        /// </summary>
+        public static void Quitter(Control controle)
+        {
+            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { System.EventArgs.Empty });
+        }
+
+        /// <summary>
         /// Répond à chaque boîte de message dès qu'elle s'ouvre (les boucles modales font tourner ce
         /// timer) et note son texte. Dispose() arrête les réponses.
         /// </summary>

@@ -146,7 +146,8 @@ namespace WelvoDex.Tests
                 // Le dialogue modal ouvert par "Ajouter" est rempli puis validé dès qu'il est affiché.
                 using (Outils.Dans_Le_Dialogue<frm_PlageHoraire>(dialogue =>
                 {
-                    dialogue.Controls["txt_Debut"].Text = "8:00";
+                    dialogue.Controls["txt_Debut"].Text = "8";     // l'heure seule, complétée à la sortie du champ
+                    Outils.Quitter(dialogue.Controls["txt_Debut"]);
                     dialogue.Controls["txt_Fin"].Text = "9:30";
                     Outils.Cliquer(dialogue.Controls["btn_Valider"]);
                     return true;

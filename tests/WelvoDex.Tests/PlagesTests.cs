@@ -31,6 +31,12 @@ namespace WelvoDex.Tests
             Assert.Equal("20:00", Plages.tab_Plages[2, 4, 2, 1]);
             for (int k = 3; k < Plages.Nb_Plages_Horaires; k++)
                 Assert.Equal("00:00", Plages.tab_Plages[2, 4, k, 1]);
+
+            // Une plage vide devant la seule plage du jour, qui commence à minuit, passe derrière elle
+            Plages.tab_Plages[2, 5, 1, 0] = "00:00";
+            Plages.tab_Plages[2, 5, 1, 1] = "02:00";
+            Plages.Tri_Tableau_Plages(2, 5);
+            Assert.Equal(new[] { "02:00", "00:00" }, new[] { Plages.tab_Plages[2, 5, 0, 1], Plages.tab_Plages[2, 5, 1, 1] });
         }
     }
 }

@@ -195,6 +195,14 @@ namespace WelvoDex.Tests
 
             Assert.Equal("KO", Trames.Etat_Com_Udp);
             Assert.Contains("non détecté", Trames.KL_Adresse_IP);
+
+            // Le message n'est pas une adresse : sans liaison, les envois sans réponse ne partent pas
+            IPEndPoint distant = new IPEndPoint(IPAddress.Any, 0);
+            pair.Receive(ref distant);                 // la recherche
+            Trames.Envoyer_UDP_Sans_Reponse("S13055");
+            Trames.Trames_Sup_1000("MA1H");
+            System.Threading.Thread.Sleep(200);
+            Assert.Equal(0, pair.Available);
         }
     }
 }
