@@ -13,14 +13,14 @@ namespace WelvoDex.Tests
         // Les messages souris et clavier passent par la boucle de messages du contrôle, comme
         // ceux du système.
         private static readonly MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-        private const int WM_CHAR = 0x0102, WM_LBUTTONDOWN = 0x0201, WM_LBUTTONUP = 0x0202, WM_LBUTTONDBLCLK = 0x0203;
+        internal const int WM_CHAR = 0x0102, WM_MOUSEMOVE = 0x0200, WM_LBUTTONDOWN = 0x0201, WM_LBUTTONUP = 0x0202, WM_LBUTTONDBLCLK = 0x0203;
 
-        private static void Message(Control c, int msg, int wParam, int x = 0, int y = 0)
+        internal static void Message(Control c, int msg, int wParam, int x = 0, int y = 0)
         {
             wndProc.Invoke(c, new object[] { System.Windows.Forms.Message.Create(c.Handle, msg, (IntPtr)wParam, (IntPtr)((y << 16) | x)) });
         }
 
-        private static void Clic(Control c, int x, int y)
+        internal static void Clic(Control c, int x, int y)
         {
             Message(c, WM_LBUTTONDOWN, 1, x, y);
             Message(c, WM_LBUTTONUP, 0, x, y);

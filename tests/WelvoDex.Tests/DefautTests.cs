@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -96,21 +95,12 @@ namespace WelvoDex.Tests
     /// </summary>
     public class DefautTests : IDisposable
     {
-        private static readonly MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
-
         /// <summary>
         /// Clic gauche passé par la boucle de messages du contrôle, comme un clic de la souris.
         /// </summary>
         internal static void Clic(Control c)
         {
-            foreach (int message in new[] { 0x0201, 0x0202 })   // WM_LBUTTONDOWN, WM_LBUTTONUP
-                Souris(c, message, 10);
-        }
-
-        // Message de souris à la hauteur y, bouton gauche enfoncé sauf pour WM_LBUTTONUP
-        private static void Souris(Control c, int message, int y)
-        {
-            wndProc.Invoke(c, new object[] { Message.Create(c.Handle, message, (IntPtr)(message == 0x0202 ? 0 : 1), (IntPtr)((y << 16) | 10)) });
+            ControlesTests.Clic(c, 10, 10);
         }
 
         /// <summary>
@@ -184,11 +174,11 @@ namespace WelvoDex.Tests
             Assert.Equal(new[] { "S13040" }, boitier.Nouvelles());
 
             // Pendant un glisser, le relevé d'état reste arrêté jusqu'au relâcher
-            Souris(page.slider_intensite, 0x0201, 60);              // WM_LBUTTONDOWN
-            Souris(page.slider_intensite, 0x0200, 80);              // WM_MOUSEMOVE
+            ControlesTests.Message(page.slider_intensite, ControlesTests.WM_LBUTTONDOWN, 1, 10, 60);
+            ControlesTests.Message(page.slider_intensite, ControlesTests.WM_MOUSEMOVE, 1, 10, 80);
             Assert.Contains(boitier.Nouvelles(), c => c.StartsWith("S13"));
             Assert.False(page.timer_Etat_Zones.Enabled);
-            Souris(page.slider_intensite, 0x0202, 80);              // WM_LBUTTONUP
+            ControlesTests.Message(page.slider_intensite, ControlesTests.WM_LBUTTONUP, 0, 10, 80);
             Assert.True(page.timer_Etat_Zones.Enabled);
             page.slider_intensite.Value = 40;                       // de nouveau à 40 % pour la suite
             boitier.Nouvelles();
