@@ -27,7 +27,7 @@ namespace WelvoDex.UDP
         public static string cmd_Allumer_Sortie = "S1";
         public static string cmd_Commande_Sortie = "SA1";
 
-         public static string cmd_DefinitIon_ModeA = "MA";
+         public static string cmd_Definition_ModeAuto = "MA";
 
          public static string cmd_Change_Heure = "HW";
 
@@ -160,19 +160,19 @@ namespace WelvoDex.UDP
                 if (Plages.tab_Zone_Mode_Auto[comp, 0] == "1")
                 {
                     int Pc_LED = int.Parse(Plages.tab_Zone_Contact_Sec[comp, 0]);
-                    int Temp_Delais = Convert.ToInt32(Plages.tab_Zone_Contact_Sec[comp, 3] + Plages.tab_Zone_Contact_Sec[comp, 2] + Plages.tab_Zone_Contact_Sec[comp, 1], 2);
+                    int Options = Convert.ToInt32(Plages.tab_Zone_Contact_Sec[comp, 3] + Plages.tab_Zone_Contact_Sec[comp, 2] + Plages.tab_Zone_Contact_Sec[comp, 1], 2);
 
-                    Commande_Mode_Auto = cmd_DefinitIon_ModeA + (comp + 1).ToString() + "C" + Pc_LED.ToString("D3") + Temp_Delais.ToString();
+                    Commande_Mode_Auto = cmd_Definition_ModeAuto + (comp + 1).ToString() + "C" + Pc_LED.ToString("D3") + Options.ToString();
                     Console.WriteLine("MA: {0}", Commande_Mode_Auto);
 
                     Envoyer_UDP(Commande_Mode_Auto);
                 }
                 else if (Plages.tab_Zone_Mode_Auto[comp, 0] == "2") // cas avec capteurs
                 {
-                    Commande_Mode_Auto = cmd_DefinitIon_ModeA + (comp + 1).ToString() + "H";
+                    Commande_Mode_Auto = cmd_Definition_ModeAuto + (comp + 1).ToString() + "H";
                     for (int Jour = 0; Jour < Plages.Nb_Jours_Semaine; Jour++)
                     {
-                        string tr_pas_utilise = Convert.ToInt32(Plages.tab_Zone_Mode_Auto_Capteurs[comp, 0] +
+                        string Options = Convert.ToInt32(Plages.tab_Zone_Mode_Auto_Capteurs[comp, 0] +
                                                                 Plages.tab_Zone_Mode_Auto_Capteurs[comp, 3] +
                                                                 Plages.tab_Zone_Mode_Auto_Capteurs[comp, 2] +
                                                                 Plages.tab_Zone_Mode_Auto_Capteurs[comp, 1],
@@ -181,26 +181,26 @@ namespace WelvoDex.UDP
 
                         for (int Plage = 0; Plage < Plages.Nb_Plages_Horaires; Plage++)
                         {
-                            Commande_Mode_Auto += "&" + tr_pas_utilise;
+                            Commande_Mode_Auto += "&" + Options;
                             string Heure_Debut = Plages.tab_Plages[comp, Jour, Plage, 0];
                             string Heure_Fin = Plages.tab_Plages[comp, Jour, Plage, 1];
                             string Valeur_Min = Plages.tab_Plages[comp, Jour, Plage, 2];
                             string Valeur_Max = Plages.tab_Plages[comp, Jour, Plage, 3];
-                            string Temps = Plages.tab_Plages[comp, Jour, Plage, 4];
-                            string Changement_Plage = Plages.tab_Plages[comp, Jour, Plage, 5];
-                            string Fonction_Plage = Plages.tab_Plages[comp, Jour, Plage, 6];
+                            string Puissance = Plages.tab_Plages[comp, Jour, Plage, 4];
+                            string Capteur_Plage = Plages.tab_Plages[comp, Jour, Plage, 5];
+                            string Plage_Active = Plages.tab_Plages[comp, Jour, Plage, 6];
                             string trame = "";
 
-                            if (Changement_Plage.Equals("CAP"))
+                            if (Capteur_Plage.Equals("CAP"))
                             {
-                                int str_val_Min = int.Parse(Valeur_Min);
-                                int str_val_Max = int.Parse(Valeur_Max);
-                                trame = (HexLiteralToLong("8000") + HexLiteralToLong(str_val_Max.ToString("X2") + str_val_Min.ToString("X2"))).ToString("X");
+                                int int_Min = int.Parse(Valeur_Min);
+                                int int_Max = int.Parse(Valeur_Max);
+                                trame = (HexLiteralToLong("8000") + HexLiteralToLong(int_Max.ToString("X2") + int_Min.ToString("X2"))).ToString("X");
                             }
                             else
                             {
-                                int str_Temps = int.Parse(Temps);
-                                trame = "00" + str_Temps.ToString("X2");
+                                int int_Puissance = int.Parse(Puissance);
+                                trame = "00" + int_Puissance.ToString("X2");
                             }
                             Commande_Mode_Auto += trame;
 
@@ -209,7 +209,7 @@ namespace WelvoDex.UDP
 
                             String Str_Heure_Debut, Str_Heure_Fin;
 
-                            if (Fonction_Plage.Equals("1"))
+                            if (Plage_Active.Equals("1"))
                             {
                                 Str_Heure_Debut = (HexLiteralToLong("8000") + HexLiteralToLong(tabHeure_Debut[0] + tabHeure_Debut[1])).ToString("X");
                                 Str_Heure_Fin = (HexLiteralToLong("8000") + HexLiteralToLong(tabHeure_Fin[0] + tabHeure_Fin[1])).ToString("X");
@@ -231,10 +231,10 @@ namespace WelvoDex.UDP
                 }
                 else if (Plages.tab_Zone_Mode_Auto[comp, 0] == "3")     //Ecriture des paramètres du mode auto Lux
                 {
-                    int Delai_MAX = int.Parse(Plages.tab_ModeAuto_Capteurs[comp, 4]);
-                    int Delai_MIN = int.Parse(Plages.tab_ModeAuto_Capteurs[comp, 5]);
-                    int Temps = Convert.ToInt32(Plages.tab_ModeAuto_Capteurs[comp, 3] + Plages.tab_ModeAuto_Capteurs[comp, 2] + Plages.tab_ModeAuto_Capteurs[comp, 1], 2);
-                    Commande_Mode_Auto = cmd_DefinitIon_ModeA + (comp + 1).ToString() + "L" + Plages.tab_ModeAuto_Capteurs[comp, 0] + Temps.ToString() + Delai_MAX.ToString("D3") + Delai_MIN.ToString("D3");
+                    int Intensite_Min = int.Parse(Plages.tab_ModeAuto_Capteurs[comp, 4]);
+                    int Intensite_Max = int.Parse(Plages.tab_ModeAuto_Capteurs[comp, 5]);
+                    int Options = Convert.ToInt32(Plages.tab_ModeAuto_Capteurs[comp, 3] + Plages.tab_ModeAuto_Capteurs[comp, 2] + Plages.tab_ModeAuto_Capteurs[comp, 1], 2);
+                    Commande_Mode_Auto = cmd_Definition_ModeAuto + (comp + 1).ToString() + "L" + Plages.tab_ModeAuto_Capteurs[comp, 0] + Options.ToString() + Intensite_Min.ToString("D3") + Intensite_Max.ToString("D3");
                     Console.WriteLine("MAL: {0}", Commande_Mode_Auto);
                     Envoyer_UDP(Commande_Mode_Auto);
                 }
@@ -243,7 +243,7 @@ namespace WelvoDex.UDP
                 {
                     if (Plages.tab_Zone_Mode_Auto[comp, 0] == "0")
                     {
-                        Commande_Mode_Auto = cmd_DefinitIon_ModeA + (comp + 1).ToString() + "H";
+                        Commande_Mode_Auto = cmd_Definition_ModeAuto + (comp + 1).ToString() + "H";
                         for (int Jour = 0; Jour < Plages.Nb_Jours_Semaine; Jour++)
                         {
                             for (int Plage = 0; Plage < Plages.Nb_Plages_Horaires; Plage++)
@@ -282,7 +282,6 @@ namespace WelvoDex.UDP
             uClient.Client.ReceiveTimeout = 5000;
             IPEndPoint ep = new IPEndPoint(broadcast, listenPort);
            
-            commande.ToCharArray();
             commande=commande.ToHex();
             Str_Cmd_Checksum = Trames.Calcule_Checksum(Trames.StringToByteArrayFastest(STX + commande));
             Str_Cmd_Checksum = Str_Cmd_Checksum.ToHex();
@@ -290,9 +289,8 @@ namespace WelvoDex.UDP
             Console.WriteLine("commande_checksum :{0} {1}", Str_Cmd_Checksum, Message);
             byte[] send_buffer = Trames.StringToByteArrayFastest(Message);
 
-            if(send_buffer.Length >1000){
+            if(send_buffer.Length > MAX_DATAGRAM){
             
-                int Datagrame_Count = send_buffer.Length ;
                 byte[] p1 = new byte[MAX_DATAGRAM];
 
 
@@ -301,14 +299,14 @@ namespace WelvoDex.UDP
                     p1[i] = send_buffer[i];
                 }
 
-                uClient.Send(p1, 1000, ep);
+                uClient.Send(p1, MAX_DATAGRAM, ep);
                 Console.WriteLine("P1:{0}",Encoding.ASCII.GetString(p1));
                
                 int SizeOfPart2 = send_buffer.Length - MAX_DATAGRAM;
                 byte[] p2 = new byte[SizeOfPart2];
                 for (int i = 0; i < SizeOfPart2; i++)
                 {
-                    p2[i] = send_buffer[i+1000];
+                    p2[i] = send_buffer[i + MAX_DATAGRAM];
                 }
                 uClient.Send(p2, SizeOfPart2,ep);
                 Console.WriteLine("P2:{0}", Encoding.ASCII.GetString(p2));
@@ -373,7 +371,6 @@ namespace WelvoDex.UDP
             {
                 Commande_OK = commande;
       
-            commande.ToCharArray();
             commande = commande.ToHex();
             Str_Cmd_Checksum = Trames.Calcule_Checksum(Trames.StringToByteArrayFastest(STX + commande));
             Str_Cmd_Checksum = Str_Cmd_Checksum.ToHex();
@@ -422,28 +419,10 @@ namespace WelvoDex.UDP
                     {
 
                         String returnData_str_ST = returnData;
-                        byte[] returnData_byte_Clean_ST = StringToByteArrayFastest(returnData_str_ST);
-                        
-                        String STR_Etat = Convert.ToString(returnData_str_ST[0], 2);
-                        String STR2_Etat = "";
 
-                        String STR_Etat2 = Convert.ToString(returnData_str_ST[1], 2);
-                        String STR2_Etat2 = "";
+                        String STR2_Etat = Trames.hex2binary(returnData_str_ST[0].ToString());
+                        String STR2_Etat2 = Trames.hex2binary(returnData_str_ST[1].ToString());
 
-                        for (int Index = 0; Index < STR_Etat.Length; Index++)
-                        {
-                            STR2_Etat += STR_Etat.Substring(Index, 1);
-                        }
-                        for (int Index = 0; Index < STR_Etat2.Length; Index++)
-                        {
-                            STR2_Etat2 += STR_Etat2.Substring(Index, 1);
-                        }
-
-                        STR2_Etat  = Trames.hex2binary(returnData_str_ST[0].ToString());
-                        STR2_Etat2 = Trames.hex2binary(returnData_str_ST[1].ToString());
-
-                        long Zx_hex_Etat_Light = HexLiteralToLong(returnData_str_ST[0].ToString() + returnData_str_ST[1].ToString());
-                        string Etats = "Etats :" + STR2_Etat + " " + STR2_Etat2;
                         Plages.tab_Etat_Zones[0, 0] = STR2_Etat2.Substring(3, 1);
                         Plages.tab_Etat_Zones[1, 0] = STR2_Etat2.Substring(2, 1);
                         Plages.tab_Etat_Zones[2, 0] = STR2_Etat2.Substring(1, 1);
@@ -510,7 +489,7 @@ namespace WelvoDex.UDP
                         long Option_Capteur7 = HexLiteralToLong(returnData_str_ST[58].ToString() + returnData_str_ST[59].ToString() + returnData_str_ST[60].ToString() + returnData_str_ST[61].ToString());
                         long Option_Capteur8 = HexLiteralToLong(returnData_str_ST[62].ToString() + returnData_str_ST[63].ToString() + returnData_str_ST[64].ToString() + returnData_str_ST[65].ToString());
 
-                        frm_Etat_Capteurs f2;
+                        frm_Etat_Capteurs frm_Capteurs;
 
                         foreach (Form f in Application.OpenForms)
                         {
@@ -519,7 +498,7 @@ namespace WelvoDex.UDP
 
                             if (f is frm_Etat_Capteurs)
                             {
-                                f2 = (frm_Etat_Capteurs)f;
+                                frm_Capteurs = (frm_Etat_Capteurs)f;
                                 int cap_val1 = Convert_pc_Capteur(Option_Capteur1);
                                 int cap_val2 = Convert_pc_Capteur(Option_Capteur2);
                                 int cap_val3 = Convert_pc_Capteur(Option_Capteur3);
@@ -530,29 +509,29 @@ namespace WelvoDex.UDP
                                 int cap_val7 = Convert_pc_Capteur(Option_Capteur7);
                                 int cap_val8 = Convert_pc_Capteur(Option_Capteur8);
 
-                                f2.gau_Capteur1.ThresholdPercent = cap_val1;
-                                f2.gau_Capteur1.Value = cap_val1;
+                                frm_Capteurs.gau_Capteur1.ThresholdPercent = cap_val1;
+                                frm_Capteurs.gau_Capteur1.Value = cap_val1;
 
-                                f2.gau_Capteur2.ThresholdPercent = cap_val2;
-                                f2.gau_Capteur2.Value = cap_val2;
+                                frm_Capteurs.gau_Capteur2.ThresholdPercent = cap_val2;
+                                frm_Capteurs.gau_Capteur2.Value = cap_val2;
 
-                                f2.gau_Capteur3.ThresholdPercent = cap_val3;
-                                f2.gau_Capteur3.Value = cap_val3;
+                                frm_Capteurs.gau_Capteur3.ThresholdPercent = cap_val3;
+                                frm_Capteurs.gau_Capteur3.Value = cap_val3;
 
-                                f2.gau_Capteur4.ThresholdPercent = cap_val4;
-                                f2.gau_Capteur4.Value = cap_val4;
+                                frm_Capteurs.gau_Capteur4.ThresholdPercent = cap_val4;
+                                frm_Capteurs.gau_Capteur4.Value = cap_val4;
 
-                                f2.gau_Capteur5.ThresholdPercent = cap_val5;
-                                f2.gau_Capteur5.Value = cap_val5;
+                                frm_Capteurs.gau_Capteur5.ThresholdPercent = cap_val5;
+                                frm_Capteurs.gau_Capteur5.Value = cap_val5;
 
-                                f2.gau_Capteur6.ThresholdPercent = cap_val6;
-                                f2.gau_Capteur6.Value = cap_val6;
+                                frm_Capteurs.gau_Capteur6.ThresholdPercent = cap_val6;
+                                frm_Capteurs.gau_Capteur6.Value = cap_val6;
 
-                                f2.gau_Capteur7.ThresholdPercent = cap_val7;
-                                f2.gau_Capteur7.Value = cap_val7;
+                                frm_Capteurs.gau_Capteur7.ThresholdPercent = cap_val7;
+                                frm_Capteurs.gau_Capteur7.Value = cap_val7;
 
-                                f2.gau_Capteur8.ThresholdPercent = cap_val8;
-                                f2.gau_Capteur8.Value = cap_val8;
+                                frm_Capteurs.gau_Capteur8.ThresholdPercent = cap_val8;
+                                frm_Capteurs.gau_Capteur8.Value = cap_val8;
                             }
                         }
 
@@ -592,7 +571,6 @@ namespace WelvoDex.UDP
             {
                 Commande_OK = commande;
 
-                commande.ToCharArray();
                 commande = commande.ToHex();
                 Str_Cmd_Checksum = Trames.Calcule_Checksum(Trames.StringToByteArrayFastest(STX + commande));
                 Str_Cmd_Checksum = Str_Cmd_Checksum.ToHex();
@@ -642,28 +620,10 @@ namespace WelvoDex.UDP
                         {
 
                             String returnData_str_ST = returnData;
-                            byte[] returnData_byte_Clean_ST = StringToByteArrayFastest(returnData_str_ST);
 
-                            String STR_Etat = Convert.ToString(returnData_str_ST[0], 2);
-                            String STR2_Etat = "";
+                            String STR2_Etat = Trames.hex2binary(returnData_str_ST[0].ToString());
+                            String STR2_Etat2 = Trames.hex2binary(returnData_str_ST[1].ToString());
 
-                            String STR_Etat2 = Convert.ToString(returnData_str_ST[1], 2);
-                            String STR2_Etat2 = "";
-
-                            for (int Index = 0; Index < STR_Etat.Length; Index++)
-                            {
-                                STR2_Etat += STR_Etat.Substring(Index, 1);
-                            }
-                            for (int Index = 0; Index < STR_Etat2.Length; Index++)
-                            {
-                                STR2_Etat2 += STR_Etat2.Substring(Index, 1);
-                            }
-
-                            STR2_Etat = Trames.hex2binary(returnData_str_ST[0].ToString());
-                            STR2_Etat2 = Trames.hex2binary(returnData_str_ST[1].ToString());
-
-                            long Zx_hex_Etat_Light = HexLiteralToLong(returnData_str_ST[0].ToString() + returnData_str_ST[1].ToString());
-                            string Etats = "Etats :" + STR2_Etat + " " + STR2_Etat2;
                             Plages.tab_Etat_Zones[0, 0] = STR2_Etat2.Substring(3, 1);
                             Plages.tab_Etat_Zones[1, 0] = STR2_Etat2.Substring(2, 1);
                             Plages.tab_Etat_Zones[2, 0] = STR2_Etat2.Substring(1, 1);
@@ -730,7 +690,7 @@ namespace WelvoDex.UDP
                             long Option_Capteur7 = HexLiteralToLong(returnData_str_ST[58].ToString() + returnData_str_ST[59].ToString() + returnData_str_ST[60].ToString() + returnData_str_ST[61].ToString());
                             long Option_Capteur8 = HexLiteralToLong(returnData_str_ST[62].ToString() + returnData_str_ST[63].ToString() + returnData_str_ST[64].ToString() + returnData_str_ST[65].ToString());
 
-                            frm_Etat_Capteurs f2;
+                            frm_Etat_Capteurs frm_Capteurs;
 
                             foreach (Form f in Application.OpenForms)
                             {
@@ -739,7 +699,7 @@ namespace WelvoDex.UDP
 
                                 if (f is frm_Etat_Capteurs)
                                 {
-                                    f2 = (frm_Etat_Capteurs)f;
+                                    frm_Capteurs = (frm_Etat_Capteurs)f;
                                     int cap_val1 = Convert_pc_Capteur(Option_Capteur1);
                                     int cap_val2 = Convert_pc_Capteur(Option_Capteur2);
                                     int cap_val3 = Convert_pc_Capteur(Option_Capteur3);
@@ -750,29 +710,29 @@ namespace WelvoDex.UDP
                                     int cap_val7 = Convert_pc_Capteur(Option_Capteur7);
                                     int cap_val8 = Convert_pc_Capteur(Option_Capteur8);
 
-                                    f2.gau_Capteur1.ThresholdPercent = cap_val1;
-                                    f2.gau_Capteur1.Value = cap_val1;
+                                    frm_Capteurs.gau_Capteur1.ThresholdPercent = cap_val1;
+                                    frm_Capteurs.gau_Capteur1.Value = cap_val1;
 
-                                    f2.gau_Capteur2.ThresholdPercent = cap_val2;
-                                    f2.gau_Capteur2.Value = cap_val2;
+                                    frm_Capteurs.gau_Capteur2.ThresholdPercent = cap_val2;
+                                    frm_Capteurs.gau_Capteur2.Value = cap_val2;
 
-                                    f2.gau_Capteur3.ThresholdPercent = cap_val3;
-                                    f2.gau_Capteur3.Value = cap_val3;
+                                    frm_Capteurs.gau_Capteur3.ThresholdPercent = cap_val3;
+                                    frm_Capteurs.gau_Capteur3.Value = cap_val3;
 
-                                    f2.gau_Capteur4.ThresholdPercent = cap_val4;
-                                    f2.gau_Capteur4.Value = cap_val4;
+                                    frm_Capteurs.gau_Capteur4.ThresholdPercent = cap_val4;
+                                    frm_Capteurs.gau_Capteur4.Value = cap_val4;
 
-                                    f2.gau_Capteur5.ThresholdPercent = cap_val5;
-                                    f2.gau_Capteur5.Value = cap_val5;
+                                    frm_Capteurs.gau_Capteur5.ThresholdPercent = cap_val5;
+                                    frm_Capteurs.gau_Capteur5.Value = cap_val5;
 
-                                    f2.gau_Capteur6.ThresholdPercent = cap_val6;
-                                    f2.gau_Capteur6.Value = cap_val6;
+                                    frm_Capteurs.gau_Capteur6.ThresholdPercent = cap_val6;
+                                    frm_Capteurs.gau_Capteur6.Value = cap_val6;
 
-                                    f2.gau_Capteur7.ThresholdPercent = cap_val7;
-                                    f2.gau_Capteur7.Value = cap_val7;
+                                    frm_Capteurs.gau_Capteur7.ThresholdPercent = cap_val7;
+                                    frm_Capteurs.gau_Capteur7.Value = cap_val7;
 
-                                    f2.gau_Capteur8.ThresholdPercent = cap_val8;
-                                    f2.gau_Capteur8.Value = cap_val8;
+                                    frm_Capteurs.gau_Capteur8.ThresholdPercent = cap_val8;
+                                    frm_Capteurs.gau_Capteur8.Value = cap_val8;
                                 }
                             }
 
@@ -805,12 +765,9 @@ namespace WelvoDex.UDP
             if (Etat_Com_Udp != "OK") return;
 
             Message = "";
-            string Commande_OK = "";
-            Commande_OK = commande;
             
 
 
-            commande.ToCharArray();
             commande = commande.ToHex();
             Str_Cmd_Checksum = Trames.Calcule_Checksum(Trames.StringToByteArrayFastest(STX + commande));
             Str_Cmd_Checksum = Str_Cmd_Checksum.ToHex();
@@ -905,7 +862,6 @@ namespace WelvoDex.UDP
             try{
                 // attend la réponse
                 byte[] ReceivedBroadCastBytes = udpClient.Receive(ref RemoteIpEndPoint);
-                string stringData = Encoding.ASCII.GetString(ReceivedBroadCastBytes);
                 str_info = ReceivedBroadCastBytes[5].ToString() + "." + ReceivedBroadCastBytes[6].ToString() + "." + ReceivedBroadCastBytes[7].ToString() + "." + ReceivedBroadCastBytes[8].ToString();
                 byte s_MAC0 = ReceivedBroadCastBytes[9];
                 byte s_MAC1 = ReceivedBroadCastBytes[10];
@@ -953,7 +909,6 @@ namespace WelvoDex.UDP
 
                 for (int i = 0; i < hexString.Length; i += 2)
                 {
-                    String hs = string.Empty;
 
                     char c = Convert.ToChar(Convert.ToUInt32(hexString.Substring(i, 2), 16));
                     ascii += c;
@@ -1021,13 +976,13 @@ namespace WelvoDex.UDP
   public static class StringExtensions
 {
 
-   public static string ToHex(this string binaryString)
+   public static string ToHex(this string texte)
 {
-    if (string.IsNullOrEmpty(binaryString))
-        return binaryString;
+    if (string.IsNullOrEmpty(texte))
+        return texte;
 
     var sb = new StringBuilder();
-    var bytes = Encoding.ASCII.GetBytes(binaryString);
+    var bytes = Encoding.ASCII.GetBytes(texte);
 
     foreach (var t in bytes)
     {
