@@ -453,7 +453,7 @@ namespace WelvoDex
             this.pic_Fermer.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.pic_Fermer.TabIndex = 103;
             this.pic_Fermer.TabStop = false;
-            this.pic_Fermer.Click += new System.EventHandler(this.pic_Fermer_Click_1);
+            this.pic_Fermer.Click += new System.EventHandler(this.pic_Fermer_Click);
             // 
             // pic_Fleche_Gauche
             // 
@@ -605,7 +605,7 @@ namespace WelvoDex
             // 
             // timer_Tuto
             // 
-            this.timer_Tuto.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timer_Tuto.Tick += new System.EventHandler(this.timer_Tuto_Tick);
             // 
             // pic_Fleche_Bas2
             // 

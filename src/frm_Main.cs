@@ -11,8 +11,8 @@ namespace WelvoDex
 {
     public partial class frm_Main : Form
     {
-        private static Label[] lbl_zones = new Label[8];
-        private static Label[] lbl_zones_nom = new Label[8];
+        private static Label[] lbl_zones = new Label[Plages.Nb_Zones];
+        private static Label[] lbl_zones_nom = new Label[Plages.Nb_Zones];
         private int no_ZoneSelectionnee;
 
         public static Bitmap myBitmap;
@@ -84,7 +84,7 @@ namespace WelvoDex
 
             // Zone 1 is the default current zone. The tutorial steps later re-select whatever zone
             // is stored here.
-            Plages.Zone_Actuelle = 0x01;
+            Plages.Zone_Actuelle = 1;
             if ((Trames.KL_Demarrage).Equals("Non"))
             {
                 // Communication is opened only outside the first-run path. Version and time are
@@ -160,7 +160,7 @@ namespace WelvoDex
         /// </summary>
         private void Allumer_Sortie(int sortie)
         {
-            Trames.Envoyer_UDP("S1" + (sortie).ToString() + "100");
+            Trames.Envoyer_UDP(Trames.cmd_Allumer_Sortie + (sortie).ToString() + "100");
         }
 
         /// <summary>
@@ -456,7 +456,7 @@ namespace WelvoDex
 
         /// <summary>
         /// Starting the tutorial also enables timer_Tuto. From then on, step changes made elsewhere
-        /// are picked up by timer1_Tick.
+        /// are picked up by timer_Tuto_Tick.
         /// </summary>
         private void pic_Tuto_Click(object sender, EventArgs e)
         {
@@ -739,10 +739,10 @@ namespace WelvoDex
                 Frm_Parametres.btn_Ajouter.Inactive2 = Color.FromArgb(130, 182, 63);
 
                 string nom_Btn_Courant;
-                // Disables the 16 (0x10) time-slot buttons. They are found by the names in
+                // Disables the 16 time-slot buttons. They are found by the names in
                 // tab_Boutons_Plage inside pan_PlageHoraire > pan_PlageHoraireJournee, so a
                 // renamed panel or button makes the lookup fail.
-                for (int count = 0; count < 0x10; ++count)
+                for (int count = 0; count < Plages.Nb_Plages_Horaires; ++count)
                 {
                     nom_Btn_Courant = WelvoDex.PlagesHoraires.Plages.tab_Boutons_Plage[count];
                     Frm_Parametres.Controls["pan_PlageHoraire"].Controls["pan_PlageHoraireJournee"].Controls[nom_Btn_Courant].Enabled = false;
@@ -794,7 +794,7 @@ namespace WelvoDex
                 Frm_Parametres.btn_Dupliquer.Inactive2 = Color.FromArgb(130, 182, 63);
 
                 string nom_Btn_Courant;
-                for (int count = 0; count < 0x10; ++count)
+                for (int count = 0; count < Plages.Nb_Plages_Horaires; ++count)
                 {
                     nom_Btn_Courant = WelvoDex.PlagesHoraires.Plages.tab_Boutons_Plage[count];
                     Frm_Parametres.Controls["pan_PlageHoraire"].Controls["pan_PlageHoraireJournee"].Controls[nom_Btn_Courant].Enabled = false;
@@ -1068,7 +1068,7 @@ namespace WelvoDex
                 // All 16 slot buttons are re-enabled through the same name lookup used in steps 7
                 // and 9.
                 string nom_Btn_Courant;
-                for (int count = 0; count < 0x10; ++count)
+                for (int count = 0; count < Plages.Nb_Plages_Horaires; ++count)
                 {
                     nom_Btn_Courant = WelvoDex.PlagesHoraires.Plages.tab_Boutons_Plage[count];
                     Frm_Parametres.Controls["pan_PlageHoraire"].Controls["pan_PlageHoraireJournee"].Controls[nom_Btn_Courant].Enabled = true;
@@ -1295,8 +1295,8 @@ namespace WelvoDex
                 Activer_Controles();
             }
 
-            // The timer is stopped before the step is reset to 1, so timer1_Tick does not replay
-            // step 1.
+            // The timer is stopped before the step is reset to 1, so timer_Tuto_Tick does not
+            // replay step 1.
             timer_Tuto.Enabled = false;
             Tuto_Demarre = false;
             Const_String.tuto.Tuto_Etape_Actuelle = 1;
@@ -1390,7 +1390,7 @@ namespace WelvoDex
             Frm_Parametres.lbl_MAC_Sonde.Enabled = true;
 
             string nom_Btn_Courant;
-            for (int count = 0; count < 0x10; ++count)
+            for (int count = 0; count < Plages.Nb_Plages_Horaires; ++count)
             {
                 nom_Btn_Courant = WelvoDex.PlagesHoraires.Plages.tab_Boutons_Plage[count];
                 Frm_Parametres.Controls["pan_PlageHoraire"].Controls["pan_PlageHoraireJournee"].Controls[nom_Btn_Courant].Enabled = true;
@@ -1536,7 +1536,7 @@ namespace WelvoDex
         /// and pages change that field, and the drawing happens here. val_prec_Etape_Tuto starts at
         /// 0, so the first tick after a start runs step 1 again.
         /// </summary>
-        private void timer1_Tick(object sender, EventArgs e)
+        private void timer_Tuto_Tick(object sender, EventArgs e)
         {
             if (val_prec_Etape_Tuto != Const_String.tuto.Tuto_Etape_Actuelle)
             {
@@ -1545,14 +1545,14 @@ namespace WelvoDex
             }
         }
 
-        private void pic_Fermer_Click_1(object sender, EventArgs e)
+        private void pic_Fermer_Click(object sender, EventArgs e)
         {
             Arreter_Tuto(Const_String.tuto.Tuto_Etape_Actuelle);
         }
 
         /// <summary>
-        /// "Next" changes only the step number; timer1_Tick then draws it. Several steps jump: 2→4,
-        /// 10→17, 11→7, 14→21, 16→21, 21→20. Any other step goes to the following number.
+        /// "Next" changes only the step number; timer_Tuto_Tick then draws it. Several steps jump:
+        /// 2→4, 10→17, 11→7, 14→21, 16→21, 21→20. Any other step goes to the following number.
         /// </summary>
         private void btn_Suivant_Click(object sender, EventArgs e)
         {
