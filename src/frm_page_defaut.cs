@@ -36,12 +36,12 @@ namespace  WelvoDex
 		private RectangleF imgRectangleF;
 		private Rectangle imgRectangle;
 
-		private static Label[] lbl_zones = new Label[8];
+		private static Label[] lbl_zones = new Label[Plages.Nb_Zones];
 
 		/// <summary>
 		/// Last slider value per zone, indexed by zone − 1 for 8 zones.
 		/// </summary>
-		private static int[] tab_Etat_Sliders = new int[8];
+		private static int[] tab_Etat_Sliders = new int[Plages.Nb_Zones];
 
 		public string language = Properties.Settings.Default.Langue_Selectionnee;
 		string Couleur_Bleue = "40A0CA";
@@ -146,7 +146,7 @@ namespace  WelvoDex
 
 
 			// The slider memory is static, so each Load clears it for all instances.
-			for (int i = 0; i < 8; i++)
+			for (int i = 0; i < Plages.Nb_Zones; i++)
 				tab_Etat_Sliders[i] = 0;
 		}
 		
@@ -192,7 +192,7 @@ namespace  WelvoDex
 				// Example frame: zone 3 at 55% gives "S13055".
 				bool timer_Actif = timer_Etat_Zones.Enabled;
 				Demarre_Timer(false);
-				Trames.Envoyer_UDP_Sans_Reponse("S1" + PlagesHoraires.Plages.Zone_Actuelle.ToString() + intensite.ToString("D3"));
+				Trames.Envoyer_UDP_Sans_Reponse(Trames.cmd_Allumer_Sortie + PlagesHoraires.Plages.Zone_Actuelle.ToString() + intensite.ToString("D3"));
 				Demarre_Timer(timer_Actif);
 			}
 		}
@@ -346,8 +346,7 @@ namespace  WelvoDex
 			pic_NoBloc.Height = 400;
 			pic_NoBloc.Image = Barre_Tour.Convertir_Texte_Image(Numero, 299, 400);
 			// Passage de l'image en semi-transparente fond gris
-			Bitmap test = Barre_Tour.Creer_Conteneur_Bmp(pic_NoBloc.Image, -80, -80, 299, 599);
-			pic_Fond.Image = Barre_Tour.SetAlpha(test, 110);
+			pic_Fond.Image = Barre_Tour.SetAlpha(Barre_Tour.Creer_Conteneur_Bmp(pic_NoBloc.Image, -80, -80, 299, 599), 110);
 
 
 			// Zone eteinte : le slider recupere l'intensité memorisee
@@ -422,12 +421,12 @@ namespace  WelvoDex
 		{
 			int intensite = slider_intensite.Value;
 			// Example: output 2 at 75% sends "S12075".
-			Trames.Envoyer_UDP("S1" + sortie.ToString() + intensite.ToString("D3"));
+			Trames.Envoyer_UDP(Trames.cmd_Allumer_Sortie + sortie.ToString() + intensite.ToString("D3"));
 		}
 		
 		private void Eteindre_Sortie(int sortie)
 		{
-			Trames.Envoyer_UDP("S0" + sortie.ToString());
+			Trames.Envoyer_UDP(Trames.cmd_Eteindre_Sortie + sortie.ToString());
 		}
         #endregion
 
@@ -452,7 +451,7 @@ namespace  WelvoDex
             Dessine_Cercle(0, 24, "999999", 100);
 
             // All 16 buttons are hidden first. Only ranges that are set are shown again below.
-            for (int j = 0; j < 16; j++)
+            for (int j = 0; j < Plages.Nb_Plages_Horaires; j++)
             {
                 // Correspondance Index / Nom des controls a trouver car je sais pas rapeller les controles ainsi (Nom d'instance)
 
@@ -466,7 +465,7 @@ namespace  WelvoDex
 
             // Maj des couleurs des plages horaires du jour (affichage du cercle en plus)
             // Couleur plage : Vert-intensité en fct de pourcentage/jaune/Bleu 
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < Plages.Nb_Plages_Horaires; i++)
             {
                 // Correspondance Index i = 0..15 et Nom_Bouton = 1..16
                 string Nom_Bouton = PlagesHoraires.Plages.tab_Boutons_Plage[i];
