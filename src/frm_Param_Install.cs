@@ -125,20 +125,17 @@ namespace WelvoDex
 		/// </summary>
 		private void ChangerLangue()
 		{
-			foreach (object obj in this.Controls["pan_Info_Carte"].Controls)
+			foreach (Control control in this.Controls["pan_Info_Carte"].Controls)
 			{
-				Control control = (Control)obj;
 				new ComponentResourceManager(typeof(frm_Param_Install)).ApplyResources(control, control.Name, new CultureInfo(this.langue_Selectionnee));
 			}
-			foreach (object obj2 in this.Controls["pan_Infos_Sorties"].Controls)
+			foreach (Control control in this.Controls["pan_Infos_Sorties"].Controls)
 			{
-				Control control2 = (Control)obj2;
-				new ComponentResourceManager(typeof(frm_Param_Install)).ApplyResources(control2, control2.Name, new CultureInfo(this.langue_Selectionnee));
+				new ComponentResourceManager(typeof(frm_Param_Install)).ApplyResources(control, control.Name, new CultureInfo(this.langue_Selectionnee));
 			}
-			foreach (object obj3 in this.Controls["pan_Infos_Langues"].Controls)
+			foreach (Control control in this.Controls["pan_Infos_Langues"].Controls)
 			{
-				Control control3 = (Control)obj3;
-				new ComponentResourceManager(typeof(frm_Param_Install)).ApplyResources(control3, control3.Name, new CultureInfo(this.langue_Selectionnee));
+				new ComponentResourceManager(typeof(frm_Param_Install)).ApplyResources(control, control.Name, new CultureInfo(this.langue_Selectionnee));
 			}
 			Settings.Default.Langue_Selectionnee = this.langue_Selectionnee;
 			Settings.Default.Save();
@@ -200,9 +197,8 @@ namespace WelvoDex
 		/// </summary>
 		private void pic_reduire_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in Application.OpenForms)
+			foreach (Form form in Application.OpenForms)
 			{
-				Form form = (Form)obj;
 				form.WindowState = FormWindowState.Minimized;
 			}
 		}
@@ -249,9 +245,9 @@ namespace WelvoDex
 			{
 				if (obj is frm_Main)
 				{
-					frm_Main frm_Main = (frm_Main)obj;
-					frm_Main.lbl_Version.Text = str_info;
-					frm_Main.lbl_Heure.Text = Trames.KL_Heure;
+					frm_Main fenetre_Principale = (frm_Main)obj;
+					fenetre_Principale.lbl_Version.Text = str_info;
+					fenetre_Principale.lbl_Heure.Text = Trames.KL_Heure;
 				}
 			}
 		}
@@ -280,16 +276,16 @@ namespace WelvoDex
 		/// </summary>
 		private bool Valide_Infos_Zones()
 		{
-			bool flag = true;
+			bool zones_Valides = true;
 			for (int i = 0; i < fichiers_xml.NbZones_KL; i++)
 			{
 				string name = frm_Param_Install.tab_Nom_Zones[i];
 				if (this.Controls["pan_Infos_Sorties"].Controls[name].Text.Equals(""))
 				{
-					flag = false;
+					zones_Valides = false;
 				}
 			}
-			if (flag)
+			if (zones_Valides)
 			{
 				this.btn_Enregistrer_Zones.Enabled = true;
 			}
@@ -297,7 +293,7 @@ namespace WelvoDex
 			{
 				this.btn_Enregistrer_Zones.Enabled = false;
 			}
-			return flag;
+			return zones_Valides;
 		}
 		private void btn_Enregistrer_Zones_Click(object sender, EventArgs e)
 		{
@@ -351,15 +347,15 @@ namespace WelvoDex
 			{
 				if (obj is frm_Main)
 				{
-					frm_Main frm_Main = (frm_Main)obj;
-					frm_Main.lbl_Nom_zone1.Text = " " + fichiers_xml.liste_Zones[0, 0];
-					frm_Main.lbl_Nom_zone2.Text = " " + fichiers_xml.liste_Zones[1, 0];
-					frm_Main.lbl_Nom_zone3.Text = " " + fichiers_xml.liste_Zones[2, 0];
-					frm_Main.lbl_Nom_zone4.Text = " " + fichiers_xml.liste_Zones[3, 0];
-					frm_Main.lbl_Nom_zone5.Text = " " + fichiers_xml.liste_Zones[4, 0];
-					frm_Main.lbl_Nom_zone6.Text = " " + fichiers_xml.liste_Zones[5, 0];
-					frm_Main.lbl_Nom_zone7.Text = " " + fichiers_xml.liste_Zones[6, 0];
-					frm_Main.lbl_Nom_zone8.Text = " " + fichiers_xml.liste_Zones[7, 0];
+					frm_Main fenetre_Principale = (frm_Main)obj;
+					fenetre_Principale.lbl_Nom_zone1.Text = " " + fichiers_xml.liste_Zones[0, 0];
+					fenetre_Principale.lbl_Nom_zone2.Text = " " + fichiers_xml.liste_Zones[1, 0];
+					fenetre_Principale.lbl_Nom_zone3.Text = " " + fichiers_xml.liste_Zones[2, 0];
+					fenetre_Principale.lbl_Nom_zone4.Text = " " + fichiers_xml.liste_Zones[3, 0];
+					fenetre_Principale.lbl_Nom_zone5.Text = " " + fichiers_xml.liste_Zones[4, 0];
+					fenetre_Principale.lbl_Nom_zone6.Text = " " + fichiers_xml.liste_Zones[5, 0];
+					fenetre_Principale.lbl_Nom_zone7.Text = " " + fichiers_xml.liste_Zones[6, 0];
+					fenetre_Principale.lbl_Nom_zone8.Text = " " + fichiers_xml.liste_Zones[7, 0];
 				}
 			}
 		}
@@ -384,8 +380,8 @@ namespace WelvoDex
 		/// </summary>
 		private void Compresser_Archive(string CheminSauvegarde)
 		{
-			string text = const_str.str_Res_Export_1 + CheminSauvegarde + const_str.str_Res_Export_2;
-			string text2 = const_str.str_Res_Export_Erreur + CheminSauvegarde;
+			string str_Succes = const_str.str_Res_Export_1 + CheminSauvegarde + const_str.str_Res_Export_2;
+			string str_Erreur = const_str.str_Res_Export_Erreur + CheminSauvegarde;
 			try
 			{
 				using (ZipFile zipFile = new ZipFile())
@@ -397,11 +393,11 @@ namespace WelvoDex
 					zipFile.AddFile(Program.xml_Param_Zones, string.Empty);
 					zipFile.Save(CheminSauvegarde);
 				}
-				MessageBox.Show(text, const_str.str_Titre_Res_Export);
+				MessageBox.Show(str_Succes, const_str.str_Titre_Res_Export);
 			}
 			catch (Exception)
 			{
-				MessageBox.Show(text2, const_str.str_Titre_Res_Export);
+				MessageBox.Show(str_Erreur, const_str.str_Titre_Res_Export);
 			}
 		}
 		/// <summary>
@@ -410,8 +406,8 @@ namespace WelvoDex
 		/// </summary>
 		private void Decompresser_Archive(string zipFileName)
 		{
-			string text = const_str.str_Res_Import_1 + zipFileName + const_str.str_Res_Import_2;
-			string text2 = const_str.str_Res_Import_Erreur + zipFileName;
+			string str_Succes = const_str.str_Res_Import_1 + zipFileName + const_str.str_Res_Import_2;
+			string str_Erreur = const_str.str_Res_Import_Erreur + zipFileName;
 			try
 			{
 				// A missing or corrupt archive shows the import error message.
@@ -446,11 +442,11 @@ namespace WelvoDex
 				}
 				frm_Param_Install.Maj_Noms_menu();
 				fichiers_xml.xml_Lecture_Params_ModeAuto();
-				MessageBox.Show(text, const_str.str_Titre_Res_Import);
+				MessageBox.Show(str_Succes, const_str.str_Titre_Res_Import);
 			}
 			catch (Exception)
 			{
-				MessageBox.Show(text2, const_str.str_Titre_Res_Import);
+				MessageBox.Show(str_Erreur, const_str.str_Titre_Res_Import);
 			}
 		}
 		/// <summary>
@@ -481,7 +477,6 @@ namespace WelvoDex
 		}
 		private void Lecture_Fichier_Config()
 		{
-			string fileName = string.Empty;
 			using (OpenFileDialog openFileDialog = new OpenFileDialog())
 			{
 				openFileDialog.Filter = "Configurations Kontrolight (*.kla)|*.kla";
@@ -489,12 +484,11 @@ namespace WelvoDex
 				openFileDialog.RestoreDirectory = true;
 				if (openFileDialog.ShowDialog() == DialogResult.OK)
 				{
-					fileName = openFileDialog.FileName;
-					this.Decompresser_Archive(fileName);
+					this.Decompresser_Archive(openFileDialog.FileName);
 				}
 			}
 		}
-		private void btn_Retour_Sondes_Click(object sender, EventArgs e)
+		private void btn_Retour_Install_Click(object sender, EventArgs e)
 		{
 			((TabControl)Form.ActiveForm.Controls["tab_Formulaires"]).SelectedIndex = 0;
 		}
@@ -938,7 +932,7 @@ namespace WelvoDex
 			this.btn_Retour_Install.Stroke = true;
 			this.btn_Retour_Install.StrokeColor = Color.FromArgb(80, 80, 80);
 			this.btn_Retour_Install.Transparency = false;
-			this.btn_Retour_Install.Click += new EventHandler(this.btn_Retour_Sondes_Click);
+			this.btn_Retour_Install.Click += new EventHandler(this.btn_Retour_Install_Click);
 			componentResourceManager.ApplyResources(this, "$this");
 			base.AutoScaleMode = AutoScaleMode.Font;
 			this.BackColor = Color.FromArgb(188, 188, 188);
