@@ -279,8 +279,8 @@ namespace WelvoDex
             // This looks up the tab control by name on whichever form is active at that moment. If
             // another form is active, or none is, the lookup returns null and setting
             // SelectedIndex throws.
-            TabControl rad_tabcontrol = (TabControl)Form.ActiveForm.Controls["tab_Formulaires"];
-            rad_tabcontrol.SelectedIndex = 0;
+            TabControl tab_Formulaires = (TabControl)Form.ActiveForm.Controls["tab_Formulaires"];
+            tab_Formulaires.SelectedIndex = 0;
         }
         #endregion
 

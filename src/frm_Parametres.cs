@@ -294,8 +294,8 @@ namespace WelvoDex
         // Retour dans l'onglet de la page par défaut.
         private void btn_Retour_Click(object sender, EventArgs e)
         {
-            TabControl rad_tabcontrol = (TabControl)Form.ActiveForm.Controls["tab_Formulaires"];
-            rad_tabcontrol.SelectedIndex = 0;
+            TabControl tab_Formulaires = (TabControl)Form.ActiveForm.Controls["tab_Formulaires"];
+            tab_Formulaires.SelectedIndex = 0;
         }
 
         // Réduire toutes les fenêtres.
