@@ -178,7 +178,7 @@ namespace WelvoDex
             this.slider_intensite_Max.TrackShadowColor = System.Drawing.Color.DarkKhaki;
             this.slider_intensite_Max.TrackStyle = WelvoDex.Custom_Control.MediaSlider.TrackType.Progress;
             this.slider_intensite_Max.Value = 100;
-            this.slider_intensite_Max.ValueChanged += new WelvoDex.Custom_Control.MediaSlider.ValueChangedDelegate(this.slider_intensite_Max_ValueChanged_1);
+            this.slider_intensite_Max.ValueChanged += new WelvoDex.Custom_Control.MediaSlider.ValueChangedDelegate(this.slider_intensite_Max_ValueChanged);
             // 
             // lbl_P_Max
             // 
@@ -340,7 +340,7 @@ namespace WelvoDex
             this.txt_Fin.Size = new System.Drawing.Size(75, 24);
             this.txt_Fin.TabIndex = 1;
             this.txt_Fin.TabStop = false;
-            this.txt_Fin.TextChanged += new System.EventHandler(this.txt_Fin_TextChanged_1);
+            this.txt_Fin.TextChanged += new System.EventHandler(this.txt_Fin_TextChanged);
             this.txt_Fin.Leave += new System.EventHandler(this.txt_Fin_Leave);
             // 
             // txt_Debut
@@ -354,7 +354,7 @@ namespace WelvoDex
             this.txt_Debut.Size = new System.Drawing.Size(75, 24);
             this.txt_Debut.TabIndex = 0;
             this.txt_Debut.TabStop = false;
-            this.txt_Debut.TextChanged += new System.EventHandler(this.txt_Debut_TextChanged_1);
+            this.txt_Debut.TextChanged += new System.EventHandler(this.txt_Debut_TextChanged);
             this.txt_Debut.Click += new System.EventHandler(this.txt_Debut_Click);
             this.txt_Debut.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_Debut_KeyPress);
             this.txt_Debut.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_Debut_KeyUp);

@@ -13,7 +13,7 @@ namespace WelvoDex
         /// Copy of the current day's 16 slots for the overlap test: [0] start text, [1] start in
         /// seconds, [2] end text, [3] end in seconds.
         /// </summary>
-        string[,] tab_Plages_Tmp = new string[16, 4];
+        string[,] tab_Plages_Tmp = new string[Plages.Nb_Plages_Horaires, 4];
         public frm_PlageHoraire()
         {
             InitializeComponent();
@@ -81,7 +81,7 @@ namespace WelvoDex
             int index = Plages.Jour_Actuel;
             int int_Heure_Min;
             int int_Heure_Max;
-            for(int i = 0; i < 16; i++)
+            for(int i = 0; i < Plages.Nb_Plages_Horaires; i++)
             {
                 tab_Plages_Tmp[i, 0] = Plages.tab_Plages[zone, index, i, 0];
                 horaire = Plages.tab_Plages[zone, index, i, 0].Split(':');
@@ -258,7 +258,7 @@ namespace WelvoDex
             }
         }
 
-        private void txt_Debut_TextChanged_1(object sender, EventArgs e)
+        private void txt_Debut_TextChanged(object sender, EventArgs e)
         {
             // Only a complete "HH:MM" text (5 characters) is checked; shorter input is padded
             // later when the field is left.
@@ -268,7 +268,7 @@ namespace WelvoDex
             }
         }
 
-        private void txt_Fin_TextChanged_1(object sender, EventArgs e)
+        private void txt_Fin_TextChanged(object sender, EventArgs e)
         {
             if (txt_Fin.Text.Length == 5)
             {
@@ -350,22 +350,20 @@ namespace WelvoDex
             bool b_Validite = true;
             int i_Index = -1;
             string str_Index = "";
-            int i_Tempo = int_Debut;
-            int i_Tempo2 = int_Fin;
             // When editing, the slot being edited is skipped so it does not conflict with itself;
             // -1 matches no index when adding.
             if (Plages.ModifPlage > 0)
             {
                 i_Index = Plages.ModifPlage - 1;
             }
-            Console.WriteLine("Plage:{0} {1}", i_Tempo, i_Tempo2);
+            Console.WriteLine("Plage:{0} {1}", int_Debut, int_Fin);
             // An end of zero seconds means no end has been entered yet; it, and any end not
             // after the start, is refused.
-            if (i_Tempo >= 0 && i_Tempo2 > i_Tempo)
+            if (int_Debut >= 0 && int_Fin > int_Debut)
             {
                 // Every conflicting slot shows its own message box, so several overlaps give
                 // several boxes in a row.
-                for (int i = 0; i < 16; i++)
+                for (int i = 0; i < Plages.Nb_Plages_Horaires; i++)
                 {
                     if (i != i_Index)
                     {
@@ -376,9 +374,9 @@ namespace WelvoDex
                         // accepted. Empty slots hold -1 for both bounds, so only the third test
                         // can match them, and only when the start is before -1, which the guard
                         // above excludes.
-                        if (i_Tempo > int.Parse(tab_Plages_Tmp[i, 1]) && i_Tempo < int.Parse(tab_Plages_Tmp[i, 3])
-                        || (i_Tempo2 > int.Parse(tab_Plages_Tmp[i, 1]) && i_Tempo2 < int.Parse(tab_Plages_Tmp[i, 3]))
-                        || (i_Tempo <= int.Parse(tab_Plages_Tmp[i, 1]) && i_Tempo2 >= int.Parse(tab_Plages_Tmp[i, 3])))
+                        if (int_Debut > int.Parse(tab_Plages_Tmp[i, 1]) && int_Debut < int.Parse(tab_Plages_Tmp[i, 3])
+                        || (int_Fin > int.Parse(tab_Plages_Tmp[i, 1]) && int_Fin < int.Parse(tab_Plages_Tmp[i, 3]))
+                        || (int_Debut <= int.Parse(tab_Plages_Tmp[i, 1]) && int_Fin >= int.Parse(tab_Plages_Tmp[i, 3])))
                             {
                             str_Index = "Plage " + (i + 1).ToString() + " : de " + tab_Plages_Tmp[i, 0] + " à " + tab_Plages_Tmp[i, 2];
                             MessageBox.Show("Votre sélection horaire est en conflit avec la plage suivante : \n" + str_Index
@@ -520,11 +518,7 @@ namespace WelvoDex
 
         private void slider_intensite_Puissance_ValueChanged(object sender, EventArgs e)
         {
-            int valeur_Min = 0;
-
-            valeur_Min = slider_intensite_Puissance.Value;
-
-            lbl_Pc_Intensite_Puissance.Text = valeur_Min.ToString() + "%";
+            lbl_Pc_Intensite_Puissance.Text = slider_intensite_Puissance.Value.ToString() + "%";
         }
 
         private void slider_intensite_Min_ValueChanged(object sender, EventArgs e)
@@ -532,7 +526,7 @@ namespace WelvoDex
             Gestion_Pmin_Pmax();
         }
 
-        private void slider_intensite_Max_ValueChanged_1(object sender, EventArgs e)
+        private void slider_intensite_Max_ValueChanged(object sender, EventArgs e)
         {
             Gestion_Pmin_Pmax();
         }
