@@ -31,12 +31,12 @@ namespace WelvoDex
 
         private void frm_Dupliquer_Load(object sender, EventArgs e)
         {
-            string jour1 = Plages.tab_Jours_Semaine[Plages.Jour_Actuel];
+            string str_Jour = Plages.tab_Jours_Semaine[Plages.Jour_Actuel];
             // Zone_Actuelle counts from 1 while tab_Plages is indexed from 0, so zone 1 maps to
             // index 0 and zone 3 to index 2.
             zone = Plages.Zone_Actuelle - 1;
 
-            Info_Duplication = "Dupliquer les informations du " + jour1 + " sur les Jours suivants:";
+            Info_Duplication = "Dupliquer les informations du " + str_Jour + " sur les Jours suivants:";
 
             lbl_Infos_Duplication.Text = Info_Duplication;
 
@@ -45,8 +45,7 @@ namespace WelvoDex
             // Controls[string] looks the control up by name, so each entry of
             // tab_Boutons_Duplication_Jours must match a designer Name such as "btn_Lundi". An
             // unknown name yields null here.
-            Control temp = this.Controls[bouton_jour];
-            temp.Visible = false;
+            this.Controls[bouton_jour].Visible = false;
         }
 
         private void pic_Fermer_Click(object sender, EventArgs e)
@@ -65,9 +64,7 @@ namespace WelvoDex
                 return;
             }
 
-            int taille_tableau_boutons_duplicaiton = Plages.tab_Boutons_Duplication_Jours.Length;
-
-            for (int i = 0; i < taille_tableau_boutons_duplicaiton; i++)
+            for (int i = 0; i < Plages.tab_Boutons_Duplication_Jours.Length; i++)
             {
                 // The source day's button is hidden on load and never toggled, so skipping its
                 // index keeps a day from being copied onto itself.
