@@ -138,7 +138,7 @@ namespace WelvoDex
             if (string.Equals(bloc_ip, "") != true && Int32.TryParse(bloc_ip, out val_bloc_sortie))
             {
                 // Validite du bloc (entier et <= 255)
-                if (val_bloc_sortie >= 0 && val_bloc_sortie <= 255)
+                if (val_bloc_sortie >= 0 && val_bloc_sortie <= Valeur_Max_Bloc_IP)
                 {
                     val_bloc = true;
                 }
@@ -168,10 +168,10 @@ namespace WelvoDex
                 Adresse_Incomplete = false;
 
                 // Validite (valeur comprise entre 0 et 255)
-                if ((Int32.Parse(new_ip_bloc_1) >= 0 && Int32.Parse(new_ip_bloc_1) <= 255) &&
-                     (Int32.Parse(new_ip_bloc_2) >= 0 && Int32.Parse(new_ip_bloc_2) <= 255) &&
-                     (Int32.Parse(new_ip_bloc_3) >= 0 && Int32.Parse(new_ip_bloc_3) <= 255) &&
-                     (Int32.Parse(new_ip_bloc_4) >= 0 && Int32.Parse(new_ip_bloc_4) <= 255)) 
+                if ((Int32.Parse(new_ip_bloc_1) >= 0 && Int32.Parse(new_ip_bloc_1) <= Valeur_Max_Bloc_IP) &&
+                     (Int32.Parse(new_ip_bloc_2) >= 0 && Int32.Parse(new_ip_bloc_2) <= Valeur_Max_Bloc_IP) &&
+                     (Int32.Parse(new_ip_bloc_3) >= 0 && Int32.Parse(new_ip_bloc_3) <= Valeur_Max_Bloc_IP) &&
+                     (Int32.Parse(new_ip_bloc_4) >= 0 && Int32.Parse(new_ip_bloc_4) <= Valeur_Max_Bloc_IP)) 
                 {
                     btn_Valider.Enabled = true;
                 }
