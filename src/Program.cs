@@ -25,9 +25,7 @@ namespace WelvoDex
         static void Main()
         {
             // Initialiser les tableaux
-            Plages.Maj_Tableau_Mode_Auto_Capteurs();
-            // Both Maj_Tableau_Mode_Auto_Capteurs and Maj_Tableau_ModeAuto_Capteurs are called;
-            // they are distinct methods, so keep both.
+            Plages.Maj_Tableau_Zone_Mode_Auto_Capteurs();
             Plages.Maj_Tableau_ModeAuto_Capteurs();
             Plages.Maj_Tableau_Btn_Plages();
             Plages.Maj_Tableau_Plages();

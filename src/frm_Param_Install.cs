@@ -426,7 +426,7 @@ namespace WelvoDex
 				zipFile.ExtractAll(Program.RepertoireApplication, ExtractExistingFileAction.OverwriteSilently);
 				// The tables are reloaded from the files that were just extracted, and the zone
 				// text boxes and the main menu are refreshed from them.
-				Plages.Maj_Tableau_Mode_Auto_Capteurs();
+				Plages.Maj_Tableau_Zone_Mode_Auto_Capteurs();
 				Plages.Maj_Tableau_ModeAuto_Capteurs();
 				Plages.Maj_Tableau_Btn_Plages();
 				Plages.Maj_Tableau_Plages();

@@ -79,7 +79,7 @@ namespace WelvoDex.PlagesHoraires
         /// <summary>
         /// Every zone gets "0" in all four columns, the zone number column included.
         /// </summary>
-        public static void Maj_Tableau_Mode_Auto_Capteurs()
+        public static void Maj_Tableau_Zone_Mode_Auto_Capteurs()
         {
             for(int i=0; i<Nb_Zones; i++)
             {

@@ -37,7 +37,7 @@ namespace WelvoDex.Tests
         /// </summary>
         public static void Init_Tableaux()
         {
-            Plages.Maj_Tableau_Mode_Auto_Capteurs();
+            Plages.Maj_Tableau_Zone_Mode_Auto_Capteurs();
             Plages.Maj_Tableau_ModeAuto_Capteurs();
             Plages.Maj_Tableau_Btn_Plages();
             Plages.Maj_Tableau_Plages();
