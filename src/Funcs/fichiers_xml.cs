@@ -16,7 +16,7 @@ namespace WelvoDex.Funcs
   /// </summary>
   public class fichiers_xml
   {
-    #region fichier "Parametres_Carte.xml" :
+    #region fichier "param_carte.xml" :
 
     public static void xml_Lecture_Params_Carte()
     {
@@ -82,7 +82,7 @@ namespace WelvoDex.Funcs
     }
     #endregion
 
-    #region fichier "Zones_KL.xml" :
+    #region fichier "param_zones.xml" :
     public static int NbZones_KL = 8;
     /// <summary>
     /// The array is sized once, when the type is initialized. Changing NbZones_KL later does not
@@ -191,7 +191,7 @@ namespace WelvoDex.Funcs
     }
     #endregion
 
-    #region fichier "Zones_KL_Mode_Auto.xml" :
+    #region fichier "param_modeauto.xml" :
     public static void xml_Lecture_Params_ModeAuto()
     {
       if (File.Exists(Program.xml_Param_ModeAuto))
@@ -300,23 +300,23 @@ namespace WelvoDex.Funcs
             for (int k = 0; k < Plages.Nb_Plages_Horaires; k++)
             {
               // The stored string must split into at least seven fields, or the index into
-              // detail_1 throws. Day elements are numbered from Jour_1, while slot elements are
+              // detail throws. Day elements are numbered from Jour_1, while slot elements are
               // numbered from Detail_0. With 7 days and k from 0, the elements run Jour_1..Jour_7,
               // and each holds Detail_0 upward.
-              string[] detail_1 =  doc_XML_Param_ModeAuto.
+              string[] detail =  doc_XML_Param_ModeAuto.
                                                               Element("Parametres_ModeAuto").
                                                                 Element("Zone_" + Index).
                                                                   Element("Plages_Horaires").
                                                                     Element("Jour_" + (j + 1).ToString()).
                                                                       Element("Detail_" + k.ToString()).Value.Split('|');
 
-              Plages.tab_Plages[i, j, k, 0] = detail_1[0];
-              Plages.tab_Plages[i, j, k, 1] = detail_1[1];
-              Plages.tab_Plages[i, j, k, 2] = detail_1[2];
-              Plages.tab_Plages[i, j, k, 3] = detail_1[3];
-              Plages.tab_Plages[i, j, k, 4] = detail_1[4];
-              Plages.tab_Plages[i, j, k, 5] = detail_1[5];
-              Plages.tab_Plages[i, j, k, 6] = detail_1[6];
+              Plages.tab_Plages[i, j, k, 0] = detail[0];
+              Plages.tab_Plages[i, j, k, 1] = detail[1];
+              Plages.tab_Plages[i, j, k, 2] = detail[2];
+              Plages.tab_Plages[i, j, k, 3] = detail[3];
+              Plages.tab_Plages[i, j, k, 4] = detail[4];
+              Plages.tab_Plages[i, j, k, 5] = detail[5];
+              Plages.tab_Plages[i, j, k, 6] = detail[6];
             }
           }
           #endregion
@@ -491,7 +491,7 @@ namespace WelvoDex.Funcs
                         // The slot is stored as seven fields joined by '|', the same order the
                         // reader splits. The default is "00:00|00:00|10|100|100|0|0". A field that
                         // contains '|' would shift every later field when it is read back.
-                        string detail_1 =   Plages.tab_Plages[i, j, k, 0] + "|" +
+                        string detail =   Plages.tab_Plages[i, j, k, 0] + "|" +
                                             Plages.tab_Plages[i, j, k, 1] + "|" +
                                             Plages.tab_Plages[i, j, k, 2] + "|" +
                                             Plages.tab_Plages[i, j, k, 3] + "|" +
@@ -504,7 +504,7 @@ namespace WelvoDex.Funcs
                                                   Element("Zone_" + Index).
                                                     Element("Plages_Horaires").
                                                       Element("Jour_" + (j + 1).ToString()).
-                                                        Element("Detail_" + k.ToString()).Value = detail_1;
+                                                        Element("Detail_" + k.ToString()).Value = detail;
 
                       }
                     }
@@ -557,7 +557,7 @@ namespace WelvoDex.Funcs
     }
     #endregion
 
-    #region fichier "Parametres_Ports.xml" :
+    #region fichier "param_ports.xml" :
     public static void xml_Lecture_Params_Ports()
     {
       if (File.Exists(Program.xml_Param_Ports))
