@@ -47,19 +47,18 @@ namespace WelvoDex.Custom_Control
 
         /// <summary>
         /// Writes indices 0 to 7 directly, so an array shorter than 8 throws
-        /// IndexOutOfRangeException here. The literals 0 and 2 match etat_Non_Selectionne and
-        /// etat_Transparent.
+        /// IndexOutOfRangeException here.
         /// </summary>
         public static void Maj_Tableau_Etages()
         {
-            tab_Etat_Etages[0] = 0;
-            tab_Etat_Etages[1] = 0;
-            tab_Etat_Etages[2] = 0;
-            tab_Etat_Etages[3] = 0;
-            tab_Etat_Etages[4] = 0;
-            tab_Etat_Etages[5] = 2;
-            tab_Etat_Etages[6] = 2;
-            tab_Etat_Etages[7] = 2;
+            tab_Etat_Etages[0] = etat_Non_Selectionne;
+            tab_Etat_Etages[1] = etat_Non_Selectionne;
+            tab_Etat_Etages[2] = etat_Non_Selectionne;
+            tab_Etat_Etages[3] = etat_Non_Selectionne;
+            tab_Etat_Etages[4] = etat_Non_Selectionne;
+            tab_Etat_Etages[5] = etat_Transparent;
+            tab_Etat_Etages[6] = etat_Transparent;
+            tab_Etat_Etages[7] = etat_Transparent;
         }
 
         public static Bitmap Combine_Barre_Texte(Image img_barre, int img_barre_x, int img_barre_y, int img_barre_w, int img_barre_h,
@@ -68,8 +67,8 @@ namespace WelvoDex.Custom_Control
         {
             // Output is 2*largeur wide; both images are scaled into their given rectangles and
             // anything outside the bitmap is clipped. The caller owns the returned Bitmap.
-            Bitmap I = new Bitmap(largeur*2, hauteur);
-            using (Graphics gra = Graphics.FromImage(I))
+            Bitmap bmpOut = new Bitmap(largeur*2, hauteur);
+            using (Graphics gra = Graphics.FromImage(bmpOut))
             {
                 //Configurer les opérations graphiques
                 gra.CompositingQuality = CompositingQuality.HighQuality;
@@ -80,7 +79,7 @@ namespace WelvoDex.Custom_Control
                 gra.DrawImage(img_texte, img_texte_x, img_texte_y, img_texte_w, img_texte_h);
             }
 
-            return I;
+            return bmpOut;
         }
 
 
@@ -91,15 +90,15 @@ namespace WelvoDex.Custom_Control
             Color coul_texte = (Color)cv.ConvertFromString(Barre_Tour.CouleurTexte);
 
 
-            Bitmap bitmap1 = new Bitmap(largeur, hauteur);
+            Bitmap bmpOut = new Bitmap(largeur, hauteur);
 
 
-            using (Graphics g = Graphics.FromImage(bitmap1))
+            using (Graphics g = Graphics.FromImage(bmpOut))
             {
-                Font font = new Font(Barre_Tour.str_Police, (float)Barre_Tour.taille_Police);
+                Font font = new Font(Barre_Tour.str_Police, Barre_Tour.taille_Police);
 
                 using SolidBrush fond = new SolidBrush(Color.Transparent), pinceau_texte = new SolidBrush(coul_texte);
-                g.FillRectangle(fond, 0, 0, bitmap1.Width, bitmap1.Height);
+                g.FillRectangle(fond, 0, 0, bmpOut.Width, bmpOut.Height);
 
 
                 g.DrawString(txt, font, pinceau_texte, 0, 0);
@@ -109,7 +108,7 @@ namespace WelvoDex.Custom_Control
                 g.Dispose();
             }
 
-            return bitmap1;
+            return bmpOut;
         }
 
         public static Image ArrondirImage(Image img_Source, int Rayon, Color CouleurFond)
