@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 namespace WelvoDex.Helpers
 {
     // Rectangle arrondi construit à partir d'un Rectangle
-    public class RoundedRectangleF1
+    public class RoundedRectangle
     {
         private Point location;    // Stores point struct for top left corner of rectangle.
         private float radius;      // The degree to which the corners are curved.
@@ -19,7 +19,7 @@ namespace WelvoDex.Helpers
         /// Builds the path from bounds only; x, y, width and height are not set here, so Rect reads
         /// them as zero.
         /// </summary>
-        public RoundedRectangleF1(Rectangle bounds, int radius)     // Constructor for RoundedRectangle
+        public RoundedRectangle(Rectangle bounds, int radius)     // Constructor for RoundedRectangle
         {
             // Each corner arc is drawn in a diameter-sized square; with bounds 100x40 and radius
             // 10 the squares are 20x20, placed at x 0 and 80, y 0 and 20.
@@ -51,7 +51,7 @@ namespace WelvoDex.Helpers
         /// <summary>
         /// Path stays null after this constructor.
         /// </summary>
-        public RoundedRectangleF1()                                  // Parameterless constructor
+        public RoundedRectangle()                                  // Parameterless constructor
         {
         }
 
