@@ -268,11 +268,9 @@ namespace WelvoDex
 
                     if (no_ZoneSelectionnee > 0)
                     {
-                        // Colour 119,119,119 is the same grey as Couleur_Menu_Police_Normal
-                        // (#777777).
-                        lbl_zones[no_ZoneSelectionnee - 1].ForeColor = Color.FromArgb(119, 119, 119);
+                        lbl_zones[no_ZoneSelectionnee - 1].ForeColor = (Color)colorConverter.ConvertFromString(Couleur_Menu_Police_Normal);
                         lbl_zones[no_ZoneSelectionnee - 1].Font = new Font(Menu_Nom_Police_Normal, Menu_Taille_Police_Normal, FontStyle.Regular);
-                        lbl_zones_nom[no_ZoneSelectionnee - 1].ForeColor = Color.FromArgb(119, 119, 119);
+                        lbl_zones_nom[no_ZoneSelectionnee - 1].ForeColor = (Color)colorConverter.ConvertFromString(Couleur_Menu_Police_Normal);
                         lbl_zones_nom[no_ZoneSelectionnee - 1].Font = new Font(Menu_Nom_Police_Normal, Menu_Nom_Taille_Police_Normal, FontStyle.Regular);
                     }
 
