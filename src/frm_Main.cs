@@ -434,9 +434,9 @@ namespace WelvoDex
             // holds pic_menu.
             Form frmActuel = Form.ActiveForm;
             Control menu = frmActuel.Controls["pic_menu"];
-            Button pan_Parametres = (Button)menu.Controls["btn_Parametres"];
+            Button bouton_Parametres = (Button)menu.Controls["btn_Parametres"];
             
-            pan_Parametres.PerformClick();
+            bouton_Parametres.PerformClick();
         }
 
         /// <summary>
